@@ -1,0 +1,29 @@
+using SynapticEffect.Forms; 
+namespace CyreRen
+{
+    /// <summary>
+    /// Undo collapses and redo expands the recorded node.
+    /// </summary>
+    class UndoRedoTreeExpandNodeTask:IUndoRedoTask
+    {
+        public void Undo(UndoRedoPraAddin pra)
+        {
+            TreeListView tree = pra.tree;
+            TreeListNode newNode = pra.NewNode;
+            newNode.Collapse();
+            tree.AdjustScrollbars();//调整滚动条
+            tree.Invalidate();
+        }
+        public void Redo(UndoRedoPraAddin pra)
+        {
+            TreeListView tree = pra.tree;
+            TreeListNode oldNode = pra.OldNode;
+            TreeListNode newNode = pra.NewNode;
+            newNode.Expand();
+            tree.AdjustScrollbars();//调整滚动条
+            tree.Invalidate();
+        }
+
+
+    }
+}
