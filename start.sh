@@ -1,6 +1,8 @@
 #!/usr/bin/env bash
-# Starts the platform: the host stand-in workbench under the current DISPLAY.
+# Builds, then starts the platform: the host stand-in workbench (stubs/SharpDevelop) under the current DISPLAY.
 set -eu
 cd "$(dirname "$0")"
-echo "The host stand-in (stubs/SharpDevelop) is not built yet." >&2
-exit 1
+dotnet build ShareDevelop.sln -nologo -v q -clp:ErrorsOnly
+export MONO_IOMAP=all
+cd bin
+mono SharpDevelop.exe

@@ -73,6 +73,7 @@ namespace WDAutoStartManage
 
         static void timer_Elapsed(object sender, ElapsedEventArgs e)
         {
+            WorkbenchSingleton.SafeThreadAsyncCall(() => { StartSWDT(); CheckVersion(); });
         }
 
         private static void CheckVersion()

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using ICSharpCode.Core;
+using ICSharpCode.SharpDevelop.Gui;
+
+namespace ShareDevelop.Tests
+{
+    /// <summary>
+    /// Every test body runs on one UI thread with its own message loop; the workbench is made by the
+    /// host's own start (settings and add-ins of bin/), as ./start.sh makes it.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly Control invoker;
+        static DefaultWorkbench workbench;
+
+        static Ui()
+        {
+            ManualResetEvent ready = new ManualResetEvent(false);
+            Control control = null;
+            Thread thread = new Thread(() =>
+            {
+                control = new Control();
+                control.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.WaitOne();
+            invoker = control;
+        }
+
+        public static string BaseDirectory
+        {
+            get { return AppDomain.CurrentDomain.BaseDirectory; }
+        }
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            invoker.Invoke((MethodInvoker)(() =>
+            {
+                try { action(); }
+                catch (Exception e) { error = e; }
+            }));
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>The shown workbench; a new one once the last has closed.</summary>
+        public static DefaultWorkbench Workbench()
+        {
+            if (workbench == null || workbench.IsDisposed)
+            {
+                workbench = ShareDevelopHost.Program.CreateWorkbench(BaseDirectory);
+                workbench.Show();
+                Pump(200);
+            }
+            return workbench;
+        }
+
+        /// <summary>Closes the workbench (no view may be unsaved) and starts a new one.</summary>
+        public static DefaultWorkbench NewWorkbench()
+        {
+            if (workbench != null && !workbench.IsDisposed)
+                workbench.Close();
+            return Workbench();
+        }
+
+        public static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+        }
+
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        /// <summary>Runs the command of that class name from the add-in tree path, as the parts do.</summary>
+        public static void RunCommand(string path, string className, object owner = null)
+        {
+            ICommand command = AddInTree.BuildItems<ICommand>(path, null, false).Single(c => c.GetType().Name == className);
+            if (owner != null)
+                command.Owner = owner;
+            command.Run();
+        }
+
+        public static IWorkbenchWindow Window(string title)
+        {
+            return WorkbenchSingleton.Workbench.WorkbenchWindowCollection.LastOrDefault(w => w.Title == title);
+        }
+
+        public static T Find<T>(Control root) where T : Control
+        {
+            return All<T>(root).FirstOrDefault();
+        }
+
+        public static IEnumerable<T> All<T>(Control root) where T : Control
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is T)
+                    yield return (T)c;
+                foreach (T t in All<T>(c))
+                    yield return t;
+            }
+        }
+
+        public static Form OpenForm(Func<Form, bool> match)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => !f.IsDisposed && f.Visible && match(f));
+        }
+
+        /// <summary>
+        /// Answers each form the predicate matches, from a timer, while the code under test blocks in
+        /// a modal dialog. Dispose stops answering.
+        /// </summary>
+        public static IDisposable Answer(Func<Form, bool> match, Action<Form> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            HashSet<Form> answered = new HashSet<Form>();
+            timer.Tick += (s, e) =>
+            {
+                Form form = OpenForm(f => !answered.Contains(f) && match(f));
+                if (form != null)
+                {
+                    answered.Add(form);
+                    answer(form);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        public static bool IsMessageBox(Form form)
+        {
+            return form.GetType().Name == "MessageBoxForm";
+        }
+
+        public static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        }
+
+        /// <summary>Closes every message box with the given answer and records its text.</summary>
+        public static IDisposable MessageBoxes(List<string> texts, DialogResult result = DialogResult.OK)
+        {
+            return Answer(IsMessageBox, box =>
+            {
+                texts.Add(MessageText(box));
+                box.DialogResult = result;
+            });
+        }
+    }
+}
