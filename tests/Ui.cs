@@ -152,6 +152,56 @@ namespace ShareDevelop.Tests
             return timer;
         }
 
+        /// <summary>Shows the control alone in a form, so it lays itself out and paints.</summary>
+        public static Form Show(Control control)
+        {
+            Form form = new Form { ClientSize = new System.Drawing.Size(control.Width + 20, control.Height + 20) };
+            control.Location = new System.Drawing.Point(10, 10);
+            form.Controls.Add(control);
+            form.Show();
+            Pump(100);
+            return form;
+        }
+
+        /// <summary>A field of the object, declared on its class or a base class.</summary>
+        public static object Field(object target, string name)
+        {
+            for (Type t = target.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return field.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>Hands the control a mouse event (OnMouseDown, OnMouseUp, OnMouseMove, OnMouseWheel) as Windows Forms would.</summary>
+        public static void Mouse(Control control, string handler, System.Drawing.Point point, MouseButtons button = MouseButtons.Left, int clicks = 1, int delta = 0)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(button, clicks, point.X, point.Y, delta) });
+        }
+
+        /// <summary>A press and release at the point, then the repaint.</summary>
+        public static void Click(Control control, System.Drawing.Point point, MouseButtons button = MouseButtons.Left)
+        {
+            Mouse(control, "OnMouseDown", point, button);
+            Mouse(control, "OnMouseUp", point, button);
+            Pump(30);
+        }
+
+        public static void Click(Control control, System.Drawing.Rectangle area, MouseButtons button = MouseButtons.Left)
+        {
+            Click(control, new System.Drawing.Point(area.Left + area.Width / 2, area.Top + area.Height / 2), button);
+        }
+
+        /// <summary>Hands the control a key event (OnKeyDown, OnKeyUp).</summary>
+        public static void Key(Control control, string handler, Keys key)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+            Pump(30);
+        }
+
         public static bool IsMessageBox(Form form)
         {
             return form.GetType().Name == "MessageBoxForm";

@@ -19,6 +19,8 @@ namespace CyreDor
         }
     }
 
+    public delegate void ItemsChangedEventHandler(object sender, ItemsChangedEventArgs e);
+
     /// <summary>
     /// A sub-item shows either its text or a hosted child control. ToString follows the same
     /// choice.
@@ -42,6 +44,10 @@ namespace CyreDor
         public List<int> ColorIndex = null;
 
         public List<int> ColorValue = null;
+
+        /// <summary>Picture drawn before the text, and where it was drawn last.</summary>
+        public System.Drawing.Image Image { get; set; }
+        public System.Drawing.Rectangle RectImage { get; set; }
 
         public ContainerSubListViewItem()
         {

@@ -8,6 +8,8 @@ using System.ComponentModel;
 
 namespace CyreDor
 {
+    public enum ColumnScaleStyle { Slide }
+
     /// <summary>
     /// Header for one column of a ContainerListView. Every assignment to Width raises WidthResized,
     /// which a ColumnHeaderCollection relays once the header has been added to it.
@@ -89,6 +91,10 @@ namespace CyreDor
 			this.showProgress = false;
             this.scaleStyle = ColumnScaleStyle.Slide;
 		}
+
+        /// <summary>Black means the list's own text colour; a null Font means the list's font.</summary>
+        public Color ForeColor { get; set; } = Color.Black;
+        public Font Font { get; set; }
 
         [Browsable(false)]
         public bool Selected

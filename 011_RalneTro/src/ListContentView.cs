@@ -631,10 +631,12 @@ namespace RalneTro
 
             if (e.Button == MouseButtons.Right)
             {
-                // Right-clicks above the header line open the header menu; all others go to the
-                // control's context menu.
+                // Right-clicks above the header line open the header menu, on a row the item menu;
+                // all others go to the control's context menu.
                 if (e.Y < headerBuffer)
                     OnHeaderMenuEvent(e);
+                else if (TreeNodeInArea(e) != null)
+                    OnItemMenuEvent(e);
                 else
                     OnContextMenuEvent(e);
             }
@@ -812,6 +814,12 @@ namespace RalneTro
                             scaledCol = i;
                         }
                     }
+                    else if (headerStyle == ColumnHeaderStyle.Clickable && MouseInRect(e, columnRects[i]) && e.Button == MouseButtons.Left)
+                    {
+                        // A press on the header itself is tracked, so the release can fire ColumnClick.
+                        lastColPressed = i;
+                        columns[i].Pressed = true;
+                    }
                 }
                 return;
             }
@@ -823,6 +831,7 @@ namespace RalneTro
             if (minus != null)
             {
                 minus.Toggle();
+                (minus.IsExpanded ? AfterExpand : AfterCollapse)?.Invoke(this, minus);
                 AdjustScrollbars();
                 Invalidate(ClientRectangle);
             }

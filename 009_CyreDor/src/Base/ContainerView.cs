@@ -139,11 +139,12 @@ namespace CyreDor.Base
 
 
             // Paint order matters: headers, rows, extras, then borders last so the frame stays on
-            // top. Each step sets its own clip. The scroll bar width is computed but not
-            // subtracted.
+            // top. The rows are clipped to the row area and get the client rectangle, since each
+            // view places its rows below the header itself. The scroll bar width is computed but
+            // not subtracted.
             DrawHeaders(g, clip);
-            
-            DrawRows(g, rowTrackClip);
+            g.Clip = new Region(rowTrackClip);
+            DrawRows(g, clip);
 
             DrawExtra(g, clip);
 

@@ -1,0 +1,2 @@
+// The column headers are CyreDor's.
+global using ColumnHeaderCollection = CyreDor.ColumnHeaderCollection;
