@@ -11,8 +11,8 @@ using ICSharpCode.SharpDevelop.Gui;
 namespace ShareDevelop.Tests
 {
     /// <summary>
-    /// Every test body runs on one UI thread with its own message loop; the workbench is made by the
-    /// host's own start (settings and add-ins of bin/), as ./start.sh makes it.
+    /// Every test body runs on one UI thread with its own message loop, which begins with the host's
+    /// own start (settings and add-ins of bin/), as ./start.sh does; the workbench shows on first use.
     /// </summary>
     public static class Ui
     {
@@ -23,8 +23,10 @@ namespace ShareDevelop.Tests
         {
             ManualResetEvent ready = new ManualResetEvent(false);
             Control control = null;
+            DefaultWorkbench first = null;
             Thread thread = new Thread(() =>
             {
+                first = ShareDevelopHost.Program.CreateWorkbench(AppDomain.CurrentDomain.BaseDirectory);
                 control = new Control();
                 control.CreateControl();
                 ready.Set();
@@ -34,6 +36,7 @@ namespace ShareDevelop.Tests
             thread.Start();
             ready.WaitOne();
             invoker = control;
+            workbench = first;
         }
 
         public static string BaseDirectory
@@ -56,9 +59,10 @@ namespace ShareDevelop.Tests
         /// <summary>The shown workbench; a new one once the last has closed.</summary>
         public static DefaultWorkbench Workbench()
         {
-            if (workbench == null || workbench.IsDisposed)
-            {
+            if (workbench.IsDisposed)
                 workbench = ShareDevelopHost.Program.CreateWorkbench(BaseDirectory);
+            if (!workbench.Visible)
+            {
                 workbench.Show();
                 Pump(200);
             }
@@ -68,7 +72,7 @@ namespace ShareDevelop.Tests
         /// <summary>Closes the workbench (no view may be unsaved) and starts a new one.</summary>
         public static DefaultWorkbench NewWorkbench()
         {
-            if (workbench != null && !workbench.IsDisposed)
+            if (!workbench.IsDisposed)
                 workbench.Close();
             return Workbench();
         }

@@ -106,7 +106,7 @@ namespace RalneTro.ExtendedTreeList.Base
             Invalidate();
         }
 
-        protected virtual void AdjustScrollbars()
+        public virtual void AdjustScrollbars()
         {
         }
 
@@ -190,7 +190,7 @@ namespace RalneTro.ExtendedTreeList.Core
 
         public TreeListNode Parent { get; internal set; }
 
-        /// <summary>The place among its siblings; -1 outside a tree.</summary>
+        /// <summary>The place among its siblings; -1 once removed from them.</summary>
         public int Index
         {
             get { return Parent == null ? -1 : Parent.Nodes.IndexOf(this); }
@@ -267,8 +267,9 @@ namespace RalneTro.ExtendedTreeList.Core
     }
 
     /// <summary>
-    /// Child nodes. A collection with an Owner makes it their Parent; changes below it are
-    /// reported through NodesChanged, and node mouse presses through MouseDown.
+    /// Child nodes. A collection with an Owner makes it the Parent of the nodes added to it (a
+    /// removed node keeps it, so it can be put back in its place); changes below it are reported
+    /// through NodesChanged, and node mouse presses through MouseDown.
     /// </summary>
     public class TreeListNodeCollection : CollectionBase
     {
@@ -322,7 +323,6 @@ namespace RalneTro.ExtendedTreeList.Core
 
         void Leave(TreeListNode node)
         {
-            node.Parent = null;
             node.MouseDown -= RelayMouseDown;
             node.Nodes.MouseDown -= RelayMouseDown;
             node.Nodes.NodesChanged -= RelayNodesChanged;

@@ -1039,7 +1039,7 @@ namespace RalneTro
         /// <summary>
         /// Resize the scroll bars when the control or tree size has changed.
         /// </summary>
-        protected override void AdjustScrollbars()
+        public override void AdjustScrollbars()
         {
             vsize = vscrollBar.Width;
             hsize = 0;

@@ -106,7 +106,7 @@ namespace CyreRen
         /// Same as the grid lookup: tree matched by control Name, table name compared
         /// case-insensitively, first match wins.
         /// </summary>
-        public TreeNodeTable GetTreeRelateTable(string formName, SynapticEffect.Forms.TreeListView tree, string dbName)
+        public TreeNodeTable GetTreeRelateTable(string formName, TreeListView tree, string dbName)
         {
             TreeNodeTable table = null;
 

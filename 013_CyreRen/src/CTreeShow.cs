@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using SynapticEffect.Forms;
+using RalneTro;
 
 namespace CyreRen
 {
@@ -38,17 +38,17 @@ namespace CyreRen
                     tree.SelectedIndexChanged -= new EventHandler(tree_SelectedIndexChanged);
                     tree.SelectedIndexChanged += new EventHandler(tree_SelectedIndexChanged);
 
-                    tree.AfterExpand -= new TreeListView.TreeListViewEventHandler(tree_AfterExpand);
-                    tree.AfterExpand += new TreeListView.TreeListViewEventHandler(tree_AfterExpand);
+                    tree.AfterExpand -= new ListContentViewEventHandler(tree_AfterExpand);
+                    tree.AfterExpand += new ListContentViewEventHandler(tree_AfterExpand);
 
-                    tree.AfterCollapse -= new TreeListView.TreeListViewEventHandler(tree_AfterCollapse);
-                    tree.AfterCollapse += new TreeListView.TreeListViewEventHandler(tree_AfterCollapse);
+                    tree.AfterCollapse -= new ListContentViewEventHandler(tree_AfterCollapse);
+                    tree.AfterCollapse += new ListContentViewEventHandler(tree_AfterCollapse);
 
-                    tree.AfterCollapseAll -= new TreeListView.TreeListViewEventHandler(tree_AfterCollapseAll);
-                    tree.AfterCollapseAll += new TreeListView.TreeListViewEventHandler(tree_AfterCollapseAll);
+                    tree.AfterCollapseAll -= new ListContentViewEventHandler(tree_AfterCollapseAll);
+                    tree.AfterCollapseAll += new ListContentViewEventHandler(tree_AfterCollapseAll);
 
-                    tree.AfterExpandAll -= new TreeListView.TreeListViewEventHandler(tree_AfterExpandAll);
-                    tree.AfterExpandAll += new TreeListView.TreeListViewEventHandler(tree_AfterExpandAll);
+                    tree.AfterExpandAll -= new ListContentViewEventHandler(tree_AfterExpandAll);
+                    tree.AfterExpandAll += new ListContentViewEventHandler(tree_AfterExpandAll);
                 }
             }
 
@@ -106,9 +106,8 @@ namespace CyreRen
             TreeListView tree = sender as TreeListView;
 
             TreeNodeTable r = tree.Tag as TreeNodeTable;
-            // The logged node is the current selection, not the collapsed node e. With nothing
-            // selected, nothing is logged.
-            TreeListNode oldNode = tree.SelectedNode; //以前的树节点
+            // The logged node is the collapsed node e.
+            TreeListNode oldNode = e; //收缩的树节点
             if (oldNode == null) return;
             string dbTitle = r.Columns[0].ColumnName;
             string value = CTreeShow.GetNodeField(tree, oldNode, r.TableName);
@@ -130,7 +129,7 @@ namespace CyreRen
             TreeListView tree = sender as TreeListView;
 
             TreeNodeTable r = tree.Tag as TreeNodeTable;
-            TreeListNode oldNode = tree.SelectedNode; //以前的树节点
+            TreeListNode oldNode = e; //展开的树节点
             if (oldNode == null) return;
             string dbTitle = r.Columns[0].ColumnName;
             string value = CTreeShow.GetNodeField(tree, oldNode, r.TableName);
@@ -625,12 +624,17 @@ namespace CyreRen
             //删除记录
             iR = RalnoVan.PubData.EvraroService.DelDataInfo(r.TableName, dbTitle, value);
             // The node is removed from the view only if the service reports at least one deleted
-            // row. A top-level node has no Parent, and the next line would throw for it.
+            // row; a top-level node's Parent is the tree's hidden root. The deleted record, the
+            // node and its place are recorded so undo can put them back.
             if (iR > 0)
             {
+                int idx = treeNode.Index;
+                TreeListNode parent = treeNode.Parent;
                 treeNode.Parent.Nodes.Remove(treeNode);//从树中删除该节点
 
                 tree.Invalidate();
+                if (!UndoRedoManage.GetCurrentUndoRedoAll().OnUndo)
+                    UndoRedoManage.GetCurrentUndoRedoAll().AddPra("删除树节点", tree, r, value, treeNode, idx, parent, ds);
             }
             return iR;
         }

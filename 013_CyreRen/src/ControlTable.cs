@@ -4,6 +4,12 @@ using System.Windows.Forms;
 namespace CyreRen
 {
     /// <summary>
+    /// A table's own check of the values a new record would get, by column name; "" accepts them,
+    /// anything else is the message shown.
+    /// </summary>
+    public delegate string CheckInputFormData(Dictionary<string, string> columnValues);
+
+    /// <summary>
     /// Settings shared by grid tables and tree-level tables: columns, display, input fields and the
     /// input window.
     /// </summary>

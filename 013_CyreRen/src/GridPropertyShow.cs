@@ -8,7 +8,7 @@ using System.Reflection;
 using ICSharpCode.SharpDevelop;
 using ICSharpCode.SharpDevelop.Gui;
 using ICSharpCode.Core;
-using SynapticEffect.Forms;
+using RalneTro;
 using RalnoVan;
 
 namespace CyreRen

@@ -3,16 +3,21 @@ using FlexCell;
 namespace CyreRen
 {
     /// <summary>
-    /// Raised after a row is added to a grid, passing the current grid and the child grid and
-    /// table.
+    /// Raised after a row is added to a grid, passing the grid, the row the record went to and the
+    /// saved record read back.
     /// </summary>
-    public delegate void AddDataSuccess(FlexCell.Grid gcurGrid, Grid childGridTable, string childTable);
+    public delegate void AddDataSuccess(FlexCell.Grid grid, int rowIndex, System.Data.DataSet ds);
 
     /// <summary>
-    /// Same as AddDataSuccess, but also passes the active row and column held before the add so
-    /// undo can restore them.
+    /// Raised when undo removes an added row again, passing the grid and the removed record's id.
     /// </summary>
-    public delegate void AddDataSuccessForUndo(FlexCell.Grid gcurGrid, Grid childGridTable, string childTable, int preActiveCell,int preActiveCellCol);
+    public delegate void AddDataSuccessForUndo(FlexCell.Grid grid, string id);
+
+    /// <summary>
+    /// A table's own check of an edited cell's value, by column name; "" accepts it, anything else
+    /// is the message shown.
+    /// </summary>
+    public delegate string CheckModifyFormData(System.Collections.Generic.Dictionary<string, string> columnValues);
 
      
     /// <summary>

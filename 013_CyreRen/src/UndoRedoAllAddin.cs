@@ -15,7 +15,7 @@ namespace CyreRen
             set { viewName = value; }
         }
         public bool OnUndo=false;//撤销正在进行的时候，不会触发其他件的监控
-        public SynapticEffect.Forms.TreeListNode oldNode = null;//旧节点
+        public TreeListNode oldNode = null;//旧节点
         public object oldGridData = null;
         public UndoRedoAllAddin(string viewName)
         {
@@ -83,7 +83,7 @@ namespace CyreRen
         /// Tree record with both old and new node, as used for selection changes where either side
         /// may be null; newNode itself must not be null because its text feeds the description.
         /// </summary>
-        internal void AddPra(string propertyName, SynapticEffect.Forms.TreeListView tree, ControlTable table, string id,SynapticEffect.Forms.TreeListNode newNode,SynapticEffect.Forms.TreeListNode oldNode)
+        internal void AddPra(string propertyName, TreeListView tree, ControlTable table, string id,TreeListNode newNode,TreeListNode oldNode)
         {
             UndoRedoPraAddin pra = new UndoRedoPraAddin();
             pra.PropertyName = propertyName;
@@ -92,14 +92,14 @@ namespace CyreRen
             pra.ID = id;
             pra.NewNode = newNode;
             pra.OldNode = oldNode;
-            pra.Explain = propertyName + " ：" + newNode.Text;
+            pra.Explain = propertyName + " ：" + newNode?.Text;
             Add(pra);
         }
         /// <summary>
         /// Deleted tree node record: nodeIndex and parentNode tell undo where to put the node back,
         /// and newDataSet holds the row read before deletion.
         /// </summary>
-        internal void AddPra(string propertyName, SynapticEffect.Forms.TreeListView tree, ControlTable table, string id, SynapticEffect.Forms.TreeListNode newNode, int nodeIndex,SynapticEffect.Forms.TreeListNode parentNode,DataSet newDataSet)
+        internal void AddPra(string propertyName, TreeListView tree, ControlTable table, string id, TreeListNode newNode, int nodeIndex,TreeListNode parentNode,DataSet newDataSet)
         {
             UndoRedoPraAddin pra = new UndoRedoPraAddin();
             pra.PropertyName = propertyName;
@@ -117,7 +117,7 @@ namespace CyreRen
         /// Tree cell edit record: selColumn is the database field name, written straight into the
         /// update call.
         /// </summary>
-        internal void AddPra(string propertyName, SynapticEffect.Forms.TreeListView tree, ControlTable table, string id, SynapticEffect.Forms.TreeListNode newNode, string selColumn,string newText,string oldText)
+        internal void AddPra(string propertyName, TreeListView tree, ControlTable table, string id, TreeListNode newNode, string selColumn,string newText,string oldText)
         {
             UndoRedoPraAddin pra = new UndoRedoPraAddin();
             pra.PropertyName = propertyName;
@@ -134,7 +134,7 @@ namespace CyreRen
         /// <summary>
         /// Node-only record, enough for expand, collapse and move tasks that act on the node alone.
         /// </summary>
-        internal void AddPra(string propertyName, SynapticEffect.Forms.TreeListView tree, ControlTable table, SynapticEffect.Forms.TreeListNode newNode)
+        internal void AddPra(string propertyName, TreeListView tree, ControlTable table, TreeListNode newNode)
         {
             UndoRedoPraAddin pra = new UndoRedoPraAddin();
             pra.PropertyName = propertyName;
@@ -179,7 +179,7 @@ namespace CyreRen
         }
 
 
-        public void AddPra(string propertyName, SynapticEffect.Forms.TreeListView tree, ControlTable table, string id, SynapticEffect.Forms.TreeListNode newNode, int nodeIndex, SynapticEffect.Forms.TreeListNode parentNode, DataSet newDataSet, IUndoRedoTask undoRedoTask)
+        public void AddPra(string propertyName, TreeListView tree, ControlTable table, string id, TreeListNode newNode, int nodeIndex, TreeListNode parentNode, DataSet newDataSet, IUndoRedoTask undoRedoTask)
         {
             UndoRedoPraAddin pra = new UndoRedoPraAddin();
             pra.PropertyName = propertyName;
@@ -197,7 +197,7 @@ namespace CyreRen
         /// <summary>
         /// 特殊的树的操作用这个参数
         /// </summary>
-        public void AddPra(string propertyName, SynapticEffect.Forms.TreeListView tree, string id,string guid, object info, string description, IUndoRedoTask undoRedoTask)
+        public void AddPra(string propertyName, TreeListView tree, string id,string guid, object info, string description, IUndoRedoTask undoRedoTask)
         {
             UndoRedoPraAddin pra = new UndoRedoPraAddin();
             pra.PropertyName = propertyName;

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
-using SynapticEffect.Forms;
+using RalneTro;
 
 namespace CyreRen
 {

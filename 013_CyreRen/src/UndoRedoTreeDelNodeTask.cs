@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using SynapticEffect.Forms;
+using RalneTro;
 using System.Data;
 
 namespace CyreRen

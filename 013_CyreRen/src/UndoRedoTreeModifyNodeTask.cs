@@ -1,4 +1,4 @@
-using SynapticEffect.Forms;
+using RalneTro;
 using System.Data;
 namespace CyreRen
 { 

@@ -3,7 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using FlexCell;
-using RalnoVan.PubData;
+using static RalnoVan.PubData;
 using ProperyGridManage;
 namespace CyreRen
 {
@@ -250,9 +250,10 @@ namespace CyreRen
                 }
             }
             // Flattened to parallel arrays for the service; only one column is ever sent from
-            // here.
+            // here. The values go as the object[] the service declares (Mono's serializer cannot
+            // send a string[] in its place).
             string[] columns = new string[dcColumnValue.Count];
-            string[] values = new string[dcColumnValue.Count];
+            object[] values = new object[dcColumnValue.Count];
             int num = 0;
             foreach (string ckey in dcColumnValue.Keys)
             {
@@ -421,10 +422,10 @@ namespace CyreRen
                 // Rows after the removed one shift up, so row numbers are rewritten to match their
                 // new positions.
                 ResortGrid(grid);
+                //自动添加撤销
+                UndoRedoAllAddin undoAll = UndoRedoManage.GetCurrentUndoRedoAll();
+                undoAll.AddPra("删除行", grid, relatatable, id, rowindex, ds);
             }
-            //自动添加撤销
-            UndoRedoAllAddin undoAll = UndoRedoManage.GetCurrentUndoRedoAll();
-            undoAll.AddPra("删除行", grid, relatatable, id, rowindex, ds);
             return result;
         }
 

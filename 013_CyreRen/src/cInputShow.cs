@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using FlexCell;
-using RalnoVan.PubData;
+using static RalnoVan.PubData;
 using ProperyGridManage;
 namespace CyreRen
 {
@@ -48,7 +48,7 @@ namespace CyreRen
         /// <param name="db">对应的表</param>
         /// <param name="title">录入窗体标题</param>
         /// <returns>添加成功的话，返回刷新行号，结果：0表示取消操作，-1 表示添加失败</returns>
-        public static string ShowInputForm(AddinProperty addinProperty,SynapticEffect.Forms.TreeListView tree, string db, string title,string formMame)
+        public static string ShowInputForm(AddinProperty addinProperty,TreeListView tree, string db, string title,string formMame)
         {
             // Same as the grid overload, but the table comes from the tree's property for this
             // form.

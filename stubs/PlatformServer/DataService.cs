@@ -36,7 +36,7 @@ namespace PlatformServer
         int DelDataInfo(string dataBase, string whereCaption, object whereValue);
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
     public class DataService : IJSMService
     {
         const int MaxLength = 10485760;

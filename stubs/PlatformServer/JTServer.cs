@@ -8,7 +8,7 @@ using RalnoVan.JTService;
 
 namespace PlatformServer
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.PerSession, ConcurrencyMode = ConcurrencyMode.Multiple, IncludeExceptionDetailInFaults = true, UseSynchronizationContext = false)]
     public class JTServer : IJTService
     {
         static readonly List<IJTServiceCallback> sessions = new List<IJTServiceCallback>();

@@ -2,6 +2,7 @@
 // the add-ins and shows the workbench.
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using ICSharpCode.Core;
 using ICSharpCode.SharpDevelop;
@@ -17,6 +18,10 @@ namespace ShareDevelopHost
         /// </summary>
         public static DefaultWorkbench CreateWorkbench(string baseDirectory)
         {
+            // Mono's HTTP client waits for work it posts to the calling thread's synchronization
+            // context, so a synchronous server call from the workbench thread would hang there.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(null);
             HostSettings.Load(baseDirectory);
             new RalnoVan.PubData(PersonOptionService.ServerIP);
             AddInTree.Load(Path.Combine(baseDirectory, "AddIns"));

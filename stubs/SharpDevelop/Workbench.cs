@@ -146,7 +146,7 @@ namespace ICSharpCode.SharpDevelop.Gui
     {
         readonly TabControl views = new TabControl { Dock = DockStyle.Fill };
         readonly TabControl pads = new TabControl { Dock = DockStyle.Fill };
-        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Panel2Collapsed = true };
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, Panel2Collapsed = true, FixedPanel = FixedPanel.Panel2 };
         readonly List<ToolStripItem> commandItems = new List<ToolStripItem>();
         readonly List<PadDescriptor> padDescriptors;
 
@@ -320,7 +320,11 @@ namespace ICSharpCode.SharpDevelop.Gui
                 page.Controls.Add(control);
                 pads.TabPages.Add(page);
             }
-            split.Panel2Collapsed = false;
+            if (split.Panel2Collapsed)
+            {
+                split.Panel2Collapsed = false;
+                split.SplitterDistance = Math.Max(0, split.Width - 320);
+            }
             pads.SelectedTab = page;
             page.Focus();
         }
