@@ -109,6 +109,29 @@ namespace ShareDevelop.Tests
             command.Run();
         }
 
+        /// <summary>Clicks the workbench's toolbar or menu item with that id, as the user does.</summary>
+        public static void Command(string id)
+        {
+            Item(id).PerformClick();
+            Pump(50);
+        }
+
+        public static ToolStripItem Item(string id)
+        {
+            return All<ToolStrip>(Workbench()).SelectMany(strip => Items(strip.Items)).First(i => i.Name == id);
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripMenuItem)
+                    foreach (ToolStripItem sub in Items(((ToolStripMenuItem)item).DropDownItems))
+                        yield return sub;
+            }
+        }
+
         public static IWorkbenchWindow Window(string title)
         {
             return WorkbenchSingleton.Workbench.WorkbenchWindowCollection.LastOrDefault(w => w.Title == title);

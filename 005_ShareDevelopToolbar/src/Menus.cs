@@ -97,7 +97,7 @@ namespace ShareDevelopToolbar
 	{
 		public override void Run()
 		{
-			string commandName = "EvraroMindWelcomeStartCommand";
+			string commandName = "JsmMindWelcomeStartCommand";
 			string strTitle = "欢迎";
 			// Same title check as the mind map command: an open welcome window is focused instead
 			// of reopened.
