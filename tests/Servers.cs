@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.IO;
+using System.Threading;
 
 namespace ShareDevelop.Tests
 {
@@ -12,6 +13,7 @@ namespace ShareDevelop.Tests
     public static class Servers
     {
         public static readonly string DataFolder;
+        public static readonly string SyncFolder;
         static readonly KeyValueConfigurationCollection settings;
 
         static Servers()
@@ -21,8 +23,18 @@ namespace ShareDevelop.Tests
             Directory.CreateDirectory(DataFolder);
             foreach (string file in Directory.GetFiles(Path.Combine(Ui.BaseDirectory, "data")))
                 File.Copy(file, Path.Combine(DataFolder, Path.GetFileName(file)));
-            PlatformServer.DataService.Start(Setting("DataServiceUrl"), DataFolder);
-            PlatformServer.JTServer.Start(Setting("JTServiceUrl"));
+            SyncFolder = Directory.CreateDirectory(Path.Combine(DataFolder, "sync")).FullName;
+            // Opened on a thread of their own: Mono's ServiceHost.Open leaves an ambient transaction
+            // on the opening thread, which later database connections there would join.
+            string data = DataFolder, sync = SyncFolder, dataUrl = Setting("DataServiceUrl"), jtUrl = Setting("JTServiceUrl"), syncUrl = Setting("SyncServerUrl");
+            Thread open = new Thread(() =>
+            {
+                PlatformServer.DataService.Start(dataUrl, data);
+                PlatformServer.JTServer.Start(jtUrl);
+                PlatformServer.SyncServer.Start(syncUrl, sync);
+            });
+            open.Start();
+            open.Join();
         }
 
         public static string Setting(string key)

@@ -13,6 +13,9 @@ namespace PlatformServer
             string dataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DataFolder"]);
             DataService.Start(ConfigurationManager.AppSettings["DataServiceUrl"], dataFolder);
             JTServer.Start(ConfigurationManager.AppSettings["JTServiceUrl"]);
+            string syncFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["SyncFolder"]);
+            Directory.CreateDirectory(syncFolder);
+            SyncServer.Start(ConfigurationManager.AppSettings["SyncServerUrl"], syncFolder);
             Console.WriteLine("platform servers started");
             Thread.Sleep(Timeout.Infinite);
         }
