@@ -10,4 +10,5 @@ xvfb=$!
 trap 'kill $xvfb 2>/dev/null' EXIT
 sleep 1
 export DISPLAY=$display MONO_IOMAP=all
-mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bin/ShareDevelop.Tests.dll -noshadow -parallel none "$@"
+# App domains make the runner read the tests' config (bin/ShareDevelop.Tests.dll.config).
+mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" bin/ShareDevelop.Tests.dll -noshadow -parallel none -appdomains required "$@"

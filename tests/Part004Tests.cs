@@ -80,7 +80,7 @@ namespace ShareDevelop.Tests
         {
             Servers.Start();
             string user = "u" + Guid.NewGuid().ToString("N");
-            using (SqliteConnection db = new SqliteConnection("Data Source=" + Path.Combine(Servers.SyncFolder, user + ".db")))
+            using (SqliteConnection db = new SqliteConnection("Data Source=" + Path.Combine(Servers.SyncFolder, user + ".db") + ";Enlist=false"))
             {
                 db.Open();
                 new SqliteCommand("CREATE TABLE UserContactPersonList (GUID TEXT, ContactPersonID TEXT, ContactPersonName TEXT)", db).ExecuteNonQuery();

@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.IO;
-using System.Threading;
 
 namespace ShareDevelop.Tests
 {
@@ -18,23 +17,22 @@ namespace ShareDevelop.Tests
 
         static Servers()
         {
+            // Mono's settings provider looks for the entry program's config, which a test domain
+            // lacks; the values of the tests' config (bin/ShareDevelop.Tests.dll.config) go to
+            // 007's settings as .NET's provider would hand them over.
+            ApplicationSettingsBase gallaVan = (ApplicationSettingsBase)typeof(GallaVan.dangan.Dangan).Assembly.GetType("GallaVan.Properties.Settings").GetProperty("Default").GetValue(null);
+            foreach (SettingElement setting in ((ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/GallaVan.Properties.Settings")).Settings)
+                gallaVan[setting.Name] = setting.Value.ValueXml.InnerText;
             settings = ConfigurationManager.OpenExeConfiguration(Path.Combine(Ui.BaseDirectory, "PlatformServer.exe")).AppSettings.Settings;
             DataFolder = Path.Combine(Path.GetTempPath(), "sharedevelop-data-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(DataFolder);
             foreach (string file in Directory.GetFiles(Path.Combine(Ui.BaseDirectory, "data")))
                 File.Copy(file, Path.Combine(DataFolder, Path.GetFileName(file)));
             SyncFolder = Directory.CreateDirectory(Path.Combine(DataFolder, "sync")).FullName;
-            // Opened on a thread of their own: Mono's ServiceHost.Open leaves an ambient transaction
-            // on the opening thread, which later database connections there would join.
-            string data = DataFolder, sync = SyncFolder, dataUrl = Setting("DataServiceUrl"), jtUrl = Setting("JTServiceUrl"), syncUrl = Setting("SyncServerUrl");
-            Thread open = new Thread(() =>
-            {
-                PlatformServer.DataService.Start(dataUrl, data);
-                PlatformServer.JTServer.Start(jtUrl);
-                PlatformServer.SyncServer.Start(syncUrl, sync);
-            });
-            open.Start();
-            open.Join();
+            PlatformServer.DataService.Start(Setting("DataServiceUrl"), DataFolder);
+            PlatformServer.JTServer.Start(Setting("JTServiceUrl"));
+            PlatformServer.SyncServer.Start(Setting("SyncServerUrl"), SyncFolder);
+            PlatformServer.SoapServer.Start(Setting("SoapServerUrl"));
         }
 
         public static string Setting(string key)

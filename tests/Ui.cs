@@ -56,7 +56,10 @@ namespace ShareDevelop.Tests
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        /// <summary>The shown workbench; a new one once the last has closed.</summary>
+        /// <summary>
+        /// The shown workbench (a new one once the last has closed), once its start-up has run: the
+        /// start-up timer opens the mind map two seconds after the window shows.
+        /// </summary>
         public static DefaultWorkbench Workbench()
         {
             if (workbench.IsDisposed)
@@ -64,7 +67,7 @@ namespace ShareDevelop.Tests
             if (!workbench.Visible)
             {
                 workbench.Show();
-                Pump(200);
+                WaitFor(() => Window("思维导图") != null);
             }
             return workbench;
         }

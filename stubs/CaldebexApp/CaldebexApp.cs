@@ -39,9 +39,13 @@ namespace CaldebexApp.Service
     {
         readonly string connection;
 
+        /// <summary>
+        /// The local file joins no ambient transaction: Mono's WCF calls leave one open on the
+        /// calling thread, and changes enlisted in it would never be committed.
+        /// </summary>
         public SqliteDBService(string dbPath)
         {
-            connection = "Data Source=" + dbPath;
+            connection = "Data Source=" + dbPath + ";Enlist=false";
         }
 
         public List<Dictionary<string, string>> GetDataInfo(string sql)

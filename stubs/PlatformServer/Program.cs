@@ -16,6 +16,7 @@ namespace PlatformServer
             string syncFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["SyncFolder"]);
             Directory.CreateDirectory(syncFolder);
             SyncServer.Start(ConfigurationManager.AppSettings["SyncServerUrl"], syncFolder);
+            SoapServer.Start(ConfigurationManager.AppSettings["SoapServerUrl"]);
             Console.WriteLine("platform servers started");
             Thread.Sleep(Timeout.Infinite);
         }

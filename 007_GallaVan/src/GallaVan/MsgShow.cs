@@ -85,6 +85,10 @@ namespace GallaVan
         }
         public MsgShow(string err, string title, MessageBoxButtons mb, MessageBoxIcon mi)
         {
+            _msg = err;
+            _text = title;
+            _mbb = mb;
+            _mb = mi;
             InitializeComponent();
             this.Icon = global::GallaVan.Properties.Resources.logo;
             this.Text = "系统提示";
@@ -114,15 +118,15 @@ namespace GallaVan
             this.rContext.ForeColor = this._color;
             foreach (string str in this._msgs)
             {
-                // Width only grows, from a floor of 260. Lines shorter than rowNum give length ×
-                // font height + 44; longer lines give rowNum + 44. With font height 14, a
-                // 15-character line gives 15 × 14 + 44 = 254, so the width stays 260.
-                this._formWidth = Convert.ToInt32(str.Length >= this.rowNum ? this.rowNum : (str.Length * this._font.Height)) + 44 >= this._formWidth ? Convert.ToInt32(str.Length >= this.rowNum ? this.rowNum : (str.Length * this._font.Height)) + 44 : this._formWidth;
+                // Width only grows, from a floor of 260: the line's characters, at most rowNum, ×
+                // font height + 44. With font height 14, a 15-character line gives 15 × 14 + 44 =
+                // 254, so the width stays 260; a line of rowNum or more gives 20 × 14 + 44 = 324.
+                this._formWidth = Convert.ToInt32((str.Length >= this.rowNum ? this.rowNum : str.Length) * this._font.Height) + 44 >= this._formWidth ? Convert.ToInt32((str.Length >= this.rowNum ? this.rowNum : str.Length) * this._font.Height) + 44 : this._formWidth;
 
                 // Height only grows, with rows = length / rowNum + 1. A 100-character line with
                 // font height 14 gives 6 × 14 + 80 = 164, above the 125 floor.
                 this._formHeight = (str.Length / rowNum + 1) * this._font.Height + 80 >= this._formHeight ? (str.Length / rowNum + 1) * this._font.Height + 80 : this._formHeight;
-                this.rContext.AppendText(str);
+                this.rContext.AppendText(str + "\n");
             }
 
 

@@ -22,7 +22,7 @@ namespace SharpUI.Share
         /// Shared by every SkinForm instance. It holds each form from its Load until Closed, and
         /// the Contains check keeps a form from being listed twice if Load is raised again.
         /// </summary>
-        public static ArrayList SkinFormList = new ArrayList();
+        public static List<SkinForm> SkinFormList = new List<SkinForm>();
 
         public SkinForm()
         {
