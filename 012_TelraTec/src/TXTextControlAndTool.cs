@@ -281,7 +281,7 @@ namespace TelraTec
             }
 
 
-            if (textControl1.Selection.Underline != FontUnderlineStyle.Single)
+            if (textControl1.Selection.Underline == FontUnderlineStyle.Single)
             {
                 tSB_Underline.BackColor = Color.DarkGray;
             }
@@ -428,12 +428,12 @@ namespace TelraTec
             if (textControl1.Selection.Underline == FontUnderlineStyle.Single)
             {
                 textControl1.Selection.Underline = FontUnderlineStyle.NoLine;
-                tSB_Underline.BackColor = Color.DarkGray;
+                tSB_Underline.BackColor = Color.White;
             }
             else
             {
                 textControl1.Selection.Underline = FontUnderlineStyle.Single;
-                tSB_Underline.BackColor = Color.White;
+                tSB_Underline.BackColor = Color.DarkGray;
             }
         }
 
@@ -988,7 +988,7 @@ namespace TelraTec
                 var extend = System.IO.Path.GetExtension(dlg.FileName).ToLower();
                 if (extend == ".jpg" || extend == ".png" || extend == ".ico" || extend == ".jpeg")
                 {
-                    Image image = Image.FromFile(dlg.FileName);
+                    System.Drawing.Image image = System.Drawing.Image.FromFile(dlg.FileName);
                     if (image == null) { return; }
                     textControl1.Images.Add(new TXTextControl.Image(image), textControl1.Selection.Start);
                 }
@@ -1020,7 +1020,7 @@ namespace TelraTec
             var guid1 = Guid.Parse(guid);
             if (BottomBitmap1 != null)
             {
-                InsertImage(BottomBitmap1, type, guid1, textControl1.Selection.Start);
+                InsertImage(BottomBitmap1, type, guid1, selection == -1 ? textControl1.Selection.Start : selection);
             }
             else
             {
@@ -1054,7 +1054,7 @@ namespace TelraTec
             // through DecryptBYBitmp.
             Bitmap bitmap = TransactionManager.ImageHandel.FileBMP.EncryptBYBitmp(Bottmobitmap, type, guid);
             TXTextControl.Image image = new TXTextControl.Image(bitmap);
-            textControl1.Images.Add(image, textControl1.Selection.Start);
+            textControl1.Images.Add(image, textPosition);
             // Marker images are kept at a fixed size. textControl1_ImageCreated applies the same
             // rule to every new image.
             image.Sizeable = false;
