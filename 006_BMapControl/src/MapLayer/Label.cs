@@ -43,7 +43,8 @@ namespace BMapControl.MapLayer
         {
             // Arguments are longitude, latitude and then the text, the order the page's AddLabel
             // takes.
-            w.Document.InvokeScript("AddLabel", new object[] { Point.Lng, Point.Lat, Content });
+            var p = Point ?? Maker.Point;
+            w.Document.InvokeScript("AddLabel", new object[] { p.Lng, p.Lat, Content });
         }
     }
 }

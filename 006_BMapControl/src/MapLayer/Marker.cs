@@ -92,12 +92,13 @@ namespace BMapControl.MapLayer
 
         private void AddAnimationMaker(WebBrowser w,Point point)
         {
-             
+            w.Document.InvokeScript("AddAnimationMaker", new object[] { point.Lng, point.Lat });
         }
 
         //信息窗口修改
         private void AddWindowMaker(WebBrowser w,Point point)
         {
+            w.Document.InvokeScript("AddWindowMaker", new object[] { point.Lng, point.Lat, m_info == null ? "" : m_info.Content });
         }
 
         //添加title标注

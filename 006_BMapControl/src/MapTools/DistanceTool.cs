@@ -36,12 +36,10 @@ namespace BMapControl.MapTools
         }
 
         /// <summary>
-        /// Open and Close read the state given at construction. Calling them before AddDistanceTool
-        /// fails because the browser is not yet set.
+        /// Calling Open or Close before AddDistanceTool fails because the browser is not yet set.
         /// </summary>
         public void Open()
         {
-            if (state == MapToolsState.Close)
             {
                 w.Document.InvokeScript("DistanceToolOpen");
             }
@@ -49,7 +47,6 @@ namespace BMapControl.MapTools
 
         public void Close()
         {
-            if (state == MapToolsState.Open)
             {
                 w.Document.InvokeScript("DistanceToolClose");
             }
