@@ -296,6 +296,15 @@ var BMap, BMapLib;
         element("circle", { cx: at.x, cy: at.y, r: this.radius / 111320 / map.degrees(), stroke: this.color, fill: this.color, "fill-opacity": 0.15, "data-radius": this.radius }, g);
     };
 
+    /** The points as an SVG points list in the map's pixels. */
+    function pixels(map, points) {
+        for (var i = 0, xy = [], at; i < points.length; i++) {
+            at = map.toPixel(points[i]);
+            xy.push(at.x + "," + at.y);
+        }
+        return xy.join(" ");
+    }
+
     function Polygon(points, opts) {
         this.points = path(points);
         this.color = opts && opts.strokeColor || "#36c";
@@ -303,11 +312,7 @@ var BMap, BMapLib;
     }
     Polygon.prototype.getPath = function () { return this.points; };
     Polygon.prototype.draw = function (map, g) {
-        for (var i = 0, xy = []; i < this.points.length; i++) {
-            var at = map.toPixel(this.points[i]);
-            xy.push(at.x + "," + at.y);
-        }
-        element("polygon", { points: xy.join(" "), stroke: this.color, fill: this.color, "fill-opacity": 0.1 }, g);
+        element("polygon", { points: pixels(map, this.points), stroke: this.color, fill: this.color, "fill-opacity": 0.1 }, g);
     };
 
     /** A line through the points, with its length at its end: a route or a measured distance. */
@@ -316,13 +321,10 @@ var BMap, BMapLib;
         this.kind = kind;
     }
     Polyline.prototype.draw = function (map, g) {
-        for (var i = 0, xy = [], at; i < this.points.length; i++) {
-            at = map.toPixel(this.points[i]);
-            xy.push(at.x + "," + at.y);
-        }
+        var at = this.points.length ? map.toPixel(this.points[this.points.length - 1]) : null;
         g.setAttribute("data-distance", Math.round(length(this.points)));
         if (this.mode) g.setAttribute("data-mode", this.mode);
-        element("polyline", { points: xy.join(" "), fill: "none", stroke: "#36c", "stroke-width": 4, "stroke-opacity": 0.7 }, g);
+        element("polyline", { points: pixels(map, this.points), fill: "none", stroke: "#36c", "stroke-width": 4, "stroke-opacity": 0.7 }, g);
         if (at) text(g, at.x + 8, at.y - 8, metres(length(this.points)));
     };
 

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace PlatformServer
@@ -22,36 +21,28 @@ namespace PlatformServer
 
         public static HttpListener Start(string prefix)
         {
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add(prefix);
-            listener.Start();
-            new Thread(() =>
+            return SyncServer.Serve(prefix, context =>
             {
-                while (listener.IsListening)
+                XElement call = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
+                XElement body;
+                try
                 {
-                    HttpListenerContext context = listener.GetContext();
-                    XElement call = XDocument.Load(context.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
-                    XElement body;
-                    try
-                    {
-                        string result;
-                        lock (logs)
-                            result = Call(call.Name.LocalName, call.Elements().Select(e => e.Value).ToArray());
-                        body = new XElement(Tempuri + (call.Name.LocalName + "Response"), new XElement(Tempuri + (call.Name.LocalName + "Result"), result));
-                    }
-                    catch (Exception ex)
-                    {
-                        context.Response.StatusCode = 500;
-                        body = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
-                    }
-                    byte[] data = Encoding.UTF8.GetBytes(new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body))).ToString());
-                    context.Response.ContentType = "text/xml; charset=utf-8";
-                    context.Response.ContentLength64 = data.Length;
-                    context.Response.OutputStream.Write(data, 0, data.Length);
-                    context.Response.Close();
+                    string result;
+                    lock (logs)
+                        result = Call(call.Name.LocalName, call.Elements().Select(e => e.Value).ToArray());
+                    body = new XElement(Tempuri + (call.Name.LocalName + "Response"), new XElement(Tempuri + (call.Name.LocalName + "Result"), result));
                 }
-            }) { IsBackground = true }.Start();
-            return listener;
+                catch (Exception ex)
+                {
+                    context.Response.StatusCode = 500;
+                    body = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", ex.Message));
+                }
+                byte[] data = Encoding.UTF8.GetBytes(new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", body))).ToString());
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.ContentLength64 = data.Length;
+                context.Response.OutputStream.Write(data, 0, data.Length);
+                context.Response.Close();
+            });
         }
 
         static string Call(string operation, string[] args)

@@ -225,11 +225,18 @@ namespace TXTextControl
         #endregion
 
         #region images
-        internal void InsertImage(Image image, int position)
+        /// <summary>Gives the picture its own private-use character.</summary>
+        Image Register(Image image)
         {
             image.Owner = this;
             image.Mark = (char)(0xE000 + images.Count);
             images[image.Mark] = image;
+            return image;
+        }
+
+        internal void InsertImage(Image image, int position)
+        {
+            Register(image);
             Select(Math.Min(position, TextLength), 0);
             SelectedText = image.Mark.ToString();
             if (ImageCreated != null) ImageCreated(this, new ImageEventArgs(image));
@@ -348,11 +355,7 @@ namespace TXTextControl
             {
                 string hex = Regex.Replace(m.Groups[1].Value, @"\s", "");
                 var bytes = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(i * 2, 2), 16)).ToArray();
-                var image = new Image(new Bitmap(new MemoryStream(bytes)));
-                image.Owner = this;
-                image.Mark = (char)(0xE000 + images.Count);
-                images[image.Mark] = image;
-                return "\\u" + (short)image.Mark + "?";
+                return "\\u" + (short)Register(new Image(new Bitmap(new MemoryStream(bytes)))).Mark + "?";
             });
             rtf = Regex.Replace(rtf, @"\\par\s*\}\s*$", "}");
             int start = SelectionStart, kept = TextLength - SelectionLength;
