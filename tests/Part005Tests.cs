@@ -148,8 +148,12 @@ namespace ShareDevelop.Tests
             Ui.Run(() =>
             {
                 Ui.Workbench();
+                Servers.Start();
                 Ui.Command("SharePDC");
                 Assert.Equal(1, Count("http://" + PersonOptionService.ServerIP + "//"));
+                string site = ((Control)Ui.Window("http://" + PersonOptionService.ServerIP + "//").ViewContent.Control).Text;
+                Assert.Contains("<title>共研配置中心</title>", site);
+                Assert.Contains("<li>shuxing</li>", site);
                 Ui.Command("HelpCtenter");
                 Ui.Command("AboutCtenter");
                 IWorkbenchWindow help = Ui.Window("file://" + PersonOptionService.configDirectory + "\\Help\\index.html");

@@ -1,10 +1,13 @@
 // Stand-in of the platform data service (the WCF service behind RalnoVan's IJSMService): the
-// operations the parts call, over tables kept as XML files (one DataSet file per table) in a folder.
+// operations the parts call, over tables kept as XML files (one DataSet file per table) in a folder,
+// and the server's configuration site (共研配置中心) at the root of its address.
 using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
+using System.Text;
 
 namespace PlatformServer
 {
@@ -55,7 +58,23 @@ namespace PlatformServer
             ServiceHost host = new ServiceHost(new DataService(folder));
             host.AddServiceEndpoint(typeof(IJSMService), binding, url);
             host.Open();
+            // Mono's WCF listens on every address of the port; the site shares that listener and
+            // takes what the service's path leaves.
+            SyncServer.Serve("http://+:" + new Uri(url).Port + "/", context => Site(context, folder));
             return host;
+        }
+
+        /// <summary>The configuration site's page: the tables the service holds now.</summary>
+        static void Site(HttpListenerContext context, string folder)
+        {
+            string tables = string.Concat(Directory.GetFiles(folder, "*.xml").OrderBy(f => f).Select(f => "<li>" + WebUtility.HtmlEncode(Path.GetFileNameWithoutExtension(f)) + "</li>"));
+            byte[] data = Encoding.UTF8.GetBytes("<html><head><meta charset=\"utf-8\"><title>共研配置中心</title></head><body><h1>共研配置中心</h1><p>数据服务的表:</p><ul>" + tables + "</ul></body></html>");
+            using (HttpListenerResponse response = context.Response)
+            {
+                response.ContentType = "text/html; charset=utf-8";
+                response.ContentLength64 = data.Length;
+                response.OutputStream.Write(data, 0, data.Length);
+            }
         }
 
         string FileOf(string table)

@@ -208,11 +208,19 @@ namespace ICSharpCode.SharpDevelop.Gui
         static ContextMenuStrip CloseMenu(TabControl tabs, Action<TabPage> closing)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
+            TabPage page = null;
+            // The tab right-clicked is the one to close (the selected one when the click is off the tabs).
+            menu.Opening += (s, e) =>
+            {
+                Point point = tabs.PointToClient(Cursor.Position);
+                page = tabs.TabPages.Cast<TabPage>().Where((p, i) => tabs.GetTabRect(i).Contains(point)).FirstOrDefault() ?? tabs.SelectedTab;
+            };
             menu.Items.Add("关闭", null, (s, e) =>
             {
-                TabPage page = tabs.SelectedTab;
                 if (page == null)
                     return;
+                // A page holding the focus hands it to the tabs before it goes.
+                tabs.Focus();
                 tabs.TabPages.Remove(page);
                 closing(page);
             });
