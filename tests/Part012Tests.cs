@@ -72,6 +72,8 @@ namespace ShareDevelop.Tests
                 text.Select(3, 5);
                 Assert.False(text.Selection.Bold);
                 Assert.Equal(saved, editor.GetRtfStr());
+                // The example's view is disposed with its workbench, not left to the finalizers at unload.
+                Ui.Workbench().Close();
             });
         }
 
@@ -108,7 +110,7 @@ namespace ShareDevelop.Tests
         {
             WithEditor((editor, text) =>
             {
-                editor.Text = "plain formatted";
+                editor.Text = "plain formatted\n";
                 text.Select(6, 9);
                 ToolStripComboBox font = (ToolStripComboBox)Ui.Field(editor, "tSC_Font");
                 ToolStripComboBox size = (ToolStripComboBox)Ui.Field(editor, "tSC_FontSize");
@@ -143,6 +145,10 @@ namespace ShareDevelop.Tests
                 text.Select(1, 0);
                 Assert.Equal(new[] { Color.White, Color.White, Color.White, Color.White }, new[] { "tSB_Bold", "tSB_Italic", "tSB_Underline", "tSB_Subscript" }.Select(b => Back(editor, b)));
                 Assert.NotEqual("12", size.Text);
+                // A click on the empty last line after a selection made by code shows that line's font.
+                text.Select(0, 5);
+                Ui.Click(text, new Point(5, text.GetPositionFromCharIndex(0).Y + text.Font.Height * 3 / 2));
+                Assert.Equal(new[] { text.Font.FontFamily.Name, text.Font.SizeInPoints.ToString() }, new[] { font.Text, size.Text });
                 text.Select(8, 0);
                 Assert.Equal(new[] { Color.DarkGray, Color.DarkGray, Color.DarkGray, Color.DarkGray }, new[] { "tSB_Bold", "tSB_Italic", "tSB_Underline", "tSB_Subscript" }.Select(b => Back(editor, b)));
                 Assert.Equal("12", size.Text);

@@ -199,6 +199,19 @@ namespace TXTextControl
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>Mono's RichTextBox undoes and redoes without repainting.</summary>
+        public new void Undo()
+        {
+            base.Undo();
+            Invalidate();
+        }
+
+        public new void Redo()
+        {
+            base.Redo();
+            Invalidate();
+        }
+
         /// <summary>Deletes the selection.</summary>
         public new void Clear()
         {
@@ -326,10 +339,12 @@ namespace TXTextControl
             Select(GetCharIndexFromPosition(PointToClient(new Point(e.X, e.Y))), 0);
         }
 
+        /// <summary>The keys the host's KeyDown handler takes (undo, redo, format) act once: Mono's RichTextBox leaves them.</summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.Control && e.KeyCode == Keys.I) e.SuppressKeyPress = true;
+            if (e.Control && (e.Shift ? e.KeyCode == Keys.Add || e.KeyCode == Keys.Subtract : "ZYBIULER".IndexOf((char)e.KeyCode) >= 0))
+                e.SuppressKeyPress = true;
         }
         #endregion
 
@@ -571,7 +586,18 @@ namespace TXTextControl
         public ParagraphFormat ParagraphFormat { get; private set; }
         public ListFormat ListFormat { get; private set; }
 
-        Font Font { get { return owner.SelectionFont; } }
+        /// <summary>
+        /// Mono's RichTextBox reads the font by the length of the last selection set by code; with
+        /// nothing selected the caret is selected again (quietly) so that it reads the caret's font.
+        /// </summary>
+        Font Font
+        {
+            get
+            {
+                if (Length == 0) owner.Quietly(() => owner.Select(Start, 0));
+                return owner.SelectionFont;
+            }
+        }
 
         /// <summary>Changes the font of each run of the selection (or the typing font at the caret).</summary>
         void Apply(Func<Font, Font> change)
