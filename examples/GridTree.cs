@@ -43,7 +43,7 @@ namespace ShareDevelopExamples
                     AllowRepeat = i != 0,
                     Path = i == 2 ? "XL" : "",
                     TextLocation = new Point(20, 20 + i * 40),
-                    InputLocation = new Point(110, 20 + i * 40),
+                    InputLocation = new Point(150, 20 + i * 40),
                 });
             return table;
         }
@@ -72,6 +72,11 @@ namespace ShareDevelopExamples
             {
                 string id = grid.Cell(grid.Selection.FirstRow, 0).Tag;
                 new GridPropertyShow(grid, RalnoVan.PubData.EvraroService.GetDataInfo(Table, "id", id, "id"), config.GetGridProperty(Form, "grid"), Table).ShowProperty();
+            });
+            tools.Items.Add("节点属性", null, (s, e) =>
+            {
+                if (tree.SelectedNode != null)
+                    new GridPropertyShow(tree, RalnoVan.PubData.EvraroService.GetDataInfo(Table, "id", tree.SelectedNode.Tag, "id"), config.GetTreeProperty(Form, "tree"), Table).ShowProperty();
             });
             tools.Items.Add("上移节点", null, (s, e) => { if (tree.SelectedNode != null) CTreeShow.TreeNodeMoveUp(tree, tree.SelectedNode); });
             tools.Items.Add("下移节点", null, (s, e) => { if (tree.SelectedNode != null) CTreeShow.TreeNodeMoveDown(tree, tree.SelectedNode); });

@@ -30,9 +30,10 @@ namespace ShareDevelop.Tests
             table.Columns.Add("fid", typeof(int));
             table.Columns.Add("名称", typeof(string));
             table.Columns.Add("负责人", typeof(string));
-            table.Rows.Add(1, 0, "总部", "张三");
-            table.Rows.Add(2, 1, "研发部", "李四");
-            table.Rows.Add(3, 1, "市场部", "王五");
+            table.Columns.Add("成立日期", typeof(DateTime));
+            table.Rows.Add(1, 0, "总部", "张三", new DateTime(2001, 3, 1));
+            table.Rows.Add(2, 1, "研发部", "李四", new DateTime(2003, 5, 8));
+            table.Rows.Add(3, 1, "市场部", "王五", new DateTime(2004, 9, 1));
             Servers.Table(table);
             return name;
         }
@@ -126,10 +127,14 @@ namespace ShareDevelop.Tests
             {
                 string table = Table("t013_edit");
                 AddinProperty config = Config(table);
+                config.GetGridProperty(Form, "grid").RelatedTable[0].ColumnDisplays.Add(new ColumnDisPlay { ColumnName = "成立日期", ColumnText = "成立日期" });
                 Grid grid = ShowGrid(config, table);
                 List<string> messages = new List<string>();
                 using (Ui.MessageBoxes(messages))
                 {
+                    Select(grid, 1, 3);
+                    Select(grid, 2, 1);
+                    Assert.Empty(messages);
                     Select(grid, 2, 1);
                     grid.Cell(2, 1).Text = "研发部门超过八个字了";
                     Select(grid, 3, 1);

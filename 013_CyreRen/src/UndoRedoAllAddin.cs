@@ -81,7 +81,7 @@ namespace CyreRen
         #region//树
         /// <summary>
         /// Tree record with both old and new node, as used for selection changes where either side
-        /// may be null; newNode itself must not be null because its text feeds the description.
+        /// may be null.
         /// </summary>
         internal void AddPra(string propertyName, TreeListView tree, ControlTable table, string id,TreeListNode newNode,TreeListNode oldNode)
         {

@@ -211,6 +211,11 @@ namespace CyreRen
             if (ds != null && ds.Tables["SQL"] != null && ds.Tables["SQL"].Rows.Count > 0)
             {
                 oldvalue = ds.Tables["SQL"].Rows[0][columnName].ToString();
+                // A "日期" column shows the stored date as a short date (GridShowRow), so it is
+                // compared in that form.
+                DateTime date;
+                if (columnName.Contains("日期") && DateTime.TryParse(oldvalue, out date))
+                    oldvalue = date.ToShortDateString();
             }
             else
             {
