@@ -11,7 +11,8 @@ namespace ShareDevelopExamples
     {
         public override void Run()
         {
-            new FrmBindCaldebex().ShowDialog();
+            using (FrmBindCaldebex form = new FrmBindCaldebex())
+                form.ShowDialog();
         }
     }
 }

@@ -87,6 +87,18 @@ namespace ShareDevelop.Tests
                 Assert.Equal("保存", title);
                 Assert.Equal(new[] { "第一行", "第二行" }, lines.Where(l => l != ""));
                 Assert.Equal(new[] { "否(&N)", "是(&Y)" }, buttons);
+
+                MsgShow three = new MsgShow("第一行/r/n第二行/r/n第三行", "", MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Warning);
+                bool whole = false;
+                using (Ui.Answer(f => f == three, f =>
+                {
+                    RichTextBox text = three.rContext;
+                    whole = text.Text == "第一行\n第二行\n第三行" && text.GetPositionFromCharIndex(0).Y >= 0
+                        && text.GetPositionFromCharIndex(text.TextLength - 1).Y + text.Font.Height <= text.ClientSize.Height;
+                    ((SharpUI.Share.Controls.Button)three.Controls["bt_cannel"]).PerformClick();
+                }))
+                    Assert.Equal(DialogResult.Ignore, three.DialogShow());
+                Assert.True(whole);
             });
         }
 

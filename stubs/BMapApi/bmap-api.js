@@ -252,7 +252,7 @@ var BMap, BMapLib;
     Marker.prototype.fire = fire;
     Marker.prototype.enableDragging = function () { this.draggable = true; if (this.map) this.map.render(); };
     Marker.prototype.disableDragging = function () { this.draggable = false; if (this.map) this.map.render(); };
-    Marker.prototype.setLabel = function (label) { this.label = label; };
+    Marker.prototype.setLabel = function (label) { this.label = label; if (this.map) this.map.render(); };
     Marker.prototype.setAnimation = function (animation) { this.animation = animation; if (this.map) this.map.render(); };
     Marker.prototype.openInfoWindow = function (info) { this.map.openInfoWindow(info, this.point); };
     Marker.prototype.draw = function (map, g) {

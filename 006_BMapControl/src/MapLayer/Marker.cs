@@ -11,8 +11,8 @@ namespace BMapControl.MapLayer
         Animation,
         WithInfoWinfow,
         /// <summary>
-        /// WithLabel uses the title from the three-argument constructor, and the other constructors
-        /// leave it empty.
+        /// WithLabel uses the title from the three-argument constructor, or the content of the label
+        /// given to the Label constructor; the other constructors leave it empty.
         /// </summary>
         WithLabel
     }
@@ -79,7 +79,7 @@ namespace BMapControl.MapLayer
                    break;
                 case MakerType.WithInfoWinfow: AddWindowMaker(w, this.m_point);
                      break;
-                case MakerType.WithLabel: AddLabelMaker(w, this.m_point, title);
+                case MakerType.WithLabel: AddLabelMaker(w, this.m_point, m_label == null ? title : m_label.Content);
                      break;
             }
         }

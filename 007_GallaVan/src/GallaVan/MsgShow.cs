@@ -116,6 +116,7 @@ namespace GallaVan
             this.Text = (this._text == "" ? this.Text : this._text);
             this.rContext.Font = this._font;
             this.rContext.ForeColor = this._color;
+            int rows = 0;
             foreach (string str in this._msgs)
             {
                 // Width only grows, from a floor of 260: the line's characters, at most rowNum, ×
@@ -123,10 +124,12 @@ namespace GallaVan
                 // 254, so the width stays 260; a line of rowNum or more gives 20 × 14 + 44 = 324.
                 this._formWidth = Convert.ToInt32((str.Length >= this.rowNum ? this.rowNum : str.Length) * this._font.Height) + 44 >= this._formWidth ? Convert.ToInt32((str.Length >= this.rowNum ? this.rowNum : str.Length) * this._font.Height) + 44 : this._formWidth;
 
-                // Height only grows, with rows = length / rowNum + 1. A 100-character line with
-                // font height 14 gives 6 × 14 + 80 = 164, above the 125 floor.
-                this._formHeight = (str.Length / rowNum + 1) * this._font.Height + 80 >= this._formHeight ? (str.Length / rowNum + 1) * this._font.Height + 80 : this._formHeight;
-                this.rContext.AppendText(str + "\n");
+                // Height only grows, with the rows of every line so far (length / rowNum + 1 each).
+                // A 100-character line with font height 14 gives 6 × 14 + 80 = 164, above the 125
+                // floor; three short lines give 3 × 14 + 80 = 122. Lines stand one under another.
+                rows += str.Length / rowNum + 1;
+                this._formHeight = rows * this._font.Height + 80 >= this._formHeight ? rows * this._font.Height + 80 : this._formHeight;
+                this.rContext.AppendText((this.rContext.TextLength == 0 ? "" : "\n") + str);
             }
 
 
@@ -145,7 +148,7 @@ namespace GallaVan
                     this.bt_cannel.Text = "忽略(&c)";
                     this.bt_yes.Click += new EventHandler(bt_stop_Click);
                     this.bt_NO.Click += new EventHandler(bt_Retry_Click);
-                    this.bt_cannel.Click += new EventHandler(bt_cannel_Click);
+                    this.bt_cannel.Click += new EventHandler(bt_Ignore_Click);
                     break;
                 case MessageBoxButtons.OK:
                     this.bt_yes.Text = "确定(&O)";
@@ -212,6 +215,10 @@ namespace GallaVan
         private void bt_cannel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
+        }
+        private void bt_Ignore_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Ignore;
         }
         private void bt_NO_Click(object sender, EventArgs e)
         {
