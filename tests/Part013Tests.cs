@@ -135,7 +135,6 @@ namespace ShareDevelop.Tests
                     Select(grid, 1, 3);
                     Select(grid, 2, 1);
                     Assert.Empty(messages);
-                    Select(grid, 2, 1);
                     grid.Cell(2, 1).Text = "研发部门超过八个字了";
                     Select(grid, 3, 1);
                     Assert.Equal("名称超过最大长度", messages.Last());
