@@ -98,6 +98,19 @@ namespace ShareDevelop.Tests
                 string head = Path.Combine(Application.StartupPath, "CALDEBEXFile", "UserPicture", user, "headImg.jpg");
                 try
                 {
+                    // A user whose database the sync server does not hold is not bound.
+                    FrmBindCaldebex lost = new FrmBindCaldebex();
+                    bool interrupted = false;
+                    using (Ui.Answer(f => f == lost, f =>
+                    {
+                        string lostCode = Decode(((PictureBox)Ui.Field(lost, "pictureTwoCode")).BackgroundImage);
+                        cloud.CreateClassInfo("loginValidInfo", "{\"validCode\":\"" + lostCode.Substring(lostCode.IndexOf("PC_") + 3) + "\",\"user_ID\":\"" + user + "x\",\"deviceId\":\"d1\"}");
+                        interrupted = Ui.WaitFor(() => ((Label)Ui.Field(lost, "lblInfo")).Text == "同步数据中断，请退出重新绑定", 20000);
+                        f.Close();
+                    }))
+                        lost.ShowDialog();
+                    Assert.True(interrupted);
+
                     FrmBindCaldebex form = new FrmBindCaldebex();
                     string code = null;
                     using (Ui.Answer(f => f == form, f =>

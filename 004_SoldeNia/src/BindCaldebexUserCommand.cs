@@ -274,7 +274,7 @@ namespace SoldeNia
         /// <returns></returns>
         private bool BindUser(string userId, string userName,string deviceId)
         {
-            bool result = true;
+            bool result = false;
             string dbPath = CaldebexApp.Service.SyncManage.GetDBPath(userId);
             if (File.Exists(dbPath))
             {
