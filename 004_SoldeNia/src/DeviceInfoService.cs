@@ -84,7 +84,7 @@ namespace SoldeNia
             ManagementObjectCollection moc = mc.GetInstances();
             foreach (ManagementObject mo in moc)
             {
-                str = mo.ToString();
+                str = mo["SystemType"].ToString();
             }
             moc = null;
             mc = null;
