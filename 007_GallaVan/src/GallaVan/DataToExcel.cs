@@ -71,10 +71,9 @@ namespace GallaVan
 			//从指定地址保存
 			if (SavaFS == "3")
 				wk1.SaveCopyAs(savePath);
-			// isClose ends every running EXCEL process on the machine, not just app, rather than
-			// through End.
+			// isClose releases only this instance's workbook and app through End.
 			if (isClose)
-				del_processes("EXCEL");
+				End();
 		}
 
 		
@@ -109,18 +108,20 @@ namespace GallaVan
 			while (true)
 			{
 				System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcessesByName(p);
+				bool killed = false;
 				for (int i = 0; i < processes.Length; i++)
 				{
 					try
 					{
 						processes[i].Kill();
+						killed = true;
 					}
 					catch { }
 					WaitTime(300);
 				}
 				// Killing repeats until a fresh lookup finds no EXCEL process, including ones this
-				// instance did not start.
-				if (processes.Length == 0)
+				// instance did not start, or until none of those found can be killed.
+				if (processes.Length == 0 || !killed)
 				{
 					break;
 				}
