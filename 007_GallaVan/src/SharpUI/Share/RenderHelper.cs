@@ -298,7 +298,7 @@ namespace SharpUI.Share
                 ImageSrcRect.Width=SourceRect.Left;
                 ImageSrcRect.Height=SourceRect.Bottom;
                 ImageDestRect.X=targetX;
-                ImageDestRect.Y=targetY+TargetRect.Height- SourceRect.Bottom + 10;
+                ImageDestRect.Y=targetY+TargetRect.Height- SourceRect.Bottom;
                 ImageDestRect.Width= SourceRect.Left;
                 ImageDestRect.Height=SourceRect.Bottom;
                 g.DrawImage(img, ImageDestRect , ImageSrcRect, GraphicsUnit.Pixel); 
@@ -310,7 +310,7 @@ namespace SharpUI.Share
                 ImageDestRect.X=targetX;
                 ImageDestRect.Y=targetY+SourceRect.Top;
                 ImageDestRect.Width= SourceRect.Left;
-                ImageDestRect.Height=TargetRect.Height-SourceRect.Top-SourceRect.Bottom + 10;
+                ImageDestRect.Height=TargetRect.Height-SourceRect.Top-SourceRect.Bottom;
                 g.DrawImage(img, ImageDestRect , ImageSrcRect, GraphicsUnit.Pixel); 
                 //第四段
                 ImageSrcRect.X=srcX+SourceRect.Left;
@@ -340,7 +340,7 @@ namespace SharpUI.Share
                 ImageDestRect.X=targetX+TargetRect.Width-SourceRect.Right;
                 ImageDestRect.Y=targetY+SourceRect.Top;
                 ImageDestRect.Width=SourceRect.Right;
-                ImageDestRect.Height=TargetRect.Height-SourceRect.Top-SourceRect.Bottom + 10;
+                ImageDestRect.Height=TargetRect.Height-SourceRect.Top-SourceRect.Bottom;
                 g.DrawImage(img, ImageDestRect, ImageSrcRect, GraphicsUnit.Pixel);
                 //第七段
                 ImageSrcRect.X=srcX +img.Width/totalindex-SourceRect.Right;
@@ -348,7 +348,7 @@ namespace SharpUI.Share
                 ImageSrcRect.Width=SourceRect.Right;
                 ImageSrcRect.Height=SourceRect.Bottom;
                 ImageDestRect.X=targetX+TargetRect.Width-SourceRect.Right;
-                ImageDestRect.Y=targetY+ TargetRect.Height-SourceRect.Bottom + 10;
+                ImageDestRect.Y=targetY+ TargetRect.Height-SourceRect.Bottom;
                 ImageDestRect.Width=SourceRect.Right;
                 ImageDestRect.Height=SourceRect.Bottom;
                 g.DrawImage(img, ImageDestRect, ImageSrcRect, GraphicsUnit.Pixel);
@@ -358,7 +358,7 @@ namespace SharpUI.Share
                 ImageSrcRect.Width=img.Width/totalindex-SourceRect.Left-SourceRect.Right;
                 ImageSrcRect.Height=SourceRect.Bottom;
                 ImageDestRect.X=targetX +SourceRect.Left;
-                ImageDestRect.Y=targetY+ TargetRect.Height - SourceRect.Bottom + 10;
+                ImageDestRect.Y=targetY+ TargetRect.Height - SourceRect.Bottom;
                 ImageDestRect.Width= TargetRect.Width-SourceRect.Left-SourceRect.Right;
                 ImageDestRect.Height=SourceRect.Bottom;
                 g.DrawImage(img, ImageDestRect, ImageSrcRect, GraphicsUnit.Pixel);
@@ -370,7 +370,7 @@ namespace SharpUI.Share
                 ImageDestRect.X=targetX+SourceRect.Left;
                 ImageDestRect.Y=targetY+SourceRect.Top;
                 ImageDestRect.Width=TargetRect.Width-SourceRect.Left-SourceRect.Right;
-                ImageDestRect.Height=TargetRect.Height-SourceRect.Top-SourceRect.Bottom + 10;
+                ImageDestRect.Height=TargetRect.Height-SourceRect.Top-SourceRect.Bottom;
                 g.DrawImage(img, ImageDestRect, ImageSrcRect, GraphicsUnit.Pixel);
             }
         }
