@@ -178,6 +178,11 @@ namespace CyreDor
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
+
+            activeGroup = null;
+            activeImageButton = null;
+
             this.Invalidate();
         }
 
