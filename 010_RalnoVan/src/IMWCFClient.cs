@@ -112,7 +112,7 @@ namespace RalnoVan
                 {
                     client.Close();
                 }
-                client = new JTServiceClient(new InstanceContext(this), new NetTcpBinding(SecurityMode.None), new EndpointAddress(RemoteURL));
+                client = new JTServiceClient(new InstanceContext(this), tcpbinding, new EndpointAddress(RemoteURL));
 
             }
             catch (Exception)
