@@ -258,6 +258,11 @@ namespace ShareDevelop.Tests
                 using (Ui.MessageBoxes(boxes, DialogResult.No))
                     set("bT_FindNext", null);
                 Assert.Equal(new[] { "已到文档底部，是否从头开始搜索？", "找不到：apple!", "替换：2个项目!", "已到文档底部，是否从头开始搜索？", "找不到：plum!" }, boxes);
+                // A selection that is not a match is left as it is.
+                text.Select(15, 3);
+                using (Ui.MessageBoxes(boxes))
+                    set("bT_Replace", null);
+                Assert.Equal("pear pear pear pie", editor.Text);
                 dialog.Close();
             });
         }

@@ -143,9 +143,11 @@ namespace TelraTec
         /// 
         private void bT_Replace_Click(object sender, EventArgs e)
         {
-            // Whatever is selected gets replaced; it is taken to be the match left by the previous
-            // Find.
+            // The selection is replaced only when it equals the search text, i.e. the match left
+            // by the previous Find.
             if (mTextControl.Selection.Length == 0) return;//没有选择,退出
+            if (!string.Equals(mTextControl.Selection.Text, tx_Content.Text,
+                check_CaseSensitive.Checked ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase)) return;
 
             if (string.IsNullOrEmpty(tx_ReplaceContent.Text))
             {
