@@ -198,6 +198,7 @@ namespace ShareDevelop.Tests
                     ToolStrip tools = (ToolStrip)f.Controls.Find("toolStrip1", true)[0];
                     Button ok = (Button)f.Controls.Find("btnOK", true)[0];
                     ok.PerformClick();
+                    name.Focus();
                     name.Text = "行政部";
                     ((TextBox)f.Controls.Find("input负责人", true)[0]).Text = "钱七";
                     tools.Items["toolBtnUndo"].PerformClick();
@@ -206,6 +207,12 @@ namespace ShareDevelop.Tests
                     tools.Items["toolBtnRedo"].PerformClick();
                     Assert.Equal("行政部", name.Text);
                     tools.Items["toolBtnRedo"].PerformClick();
+                    // Typing on in the box after an undo or redo undoes back to the text then shown.
+                    name.Text = "人事部";
+                    tools.Items["toolBtnUndo"].PerformClick();
+                    name.Text = "人事处";
+                    tools.Items["toolBtnUndo"].PerformClick();
+                    Assert.Equal("行政部", name.Text);
                     ok.PerformClick();
                 }))
                     result = cInputShow.ShowInputForm(config, grid, table, "新增部门", Form);

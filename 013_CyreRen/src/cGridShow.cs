@@ -868,8 +868,9 @@ namespace CyreRen
                 {
                     int num = 0;
                     decimal dectest = 0;
-                    // Either an integer or a decimal form is accepted.
-                    if (!int.TryParse(columnvalue, out num) && !decimal.TryParse(columnvalue, out dectest))
+                    // Either an integer or a decimal form is accepted, or no value once AllowNull has
+                    // allowed it.
+                    if (!int.TryParse(columnvalue, out num) && !decimal.TryParse(columnvalue, out dectest) && !string.IsNullOrEmpty(columnvalue))
                     {
                         msg = cis.ColumnText + "只能是数字类型";
                         return;

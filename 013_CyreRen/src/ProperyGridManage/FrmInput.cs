@@ -375,7 +375,7 @@ namespace ProperyGridManage
                     // The Int check uses int.TryParse, so values outside the int range fail even
                     // for wider integer types.
                     bool isNumber = colType.Contains("Int") ? int.TryParse(colValue, out iTry) : decimal.TryParse(colValue, out dTry);
-                    if (!isNumber)
+                    if (!isNumber && !string.IsNullOrEmpty(colValue))
                     {
                         msg = columnInput.ColumnText + "只能是数字类型";
                         return;
@@ -448,6 +448,7 @@ namespace ProperyGridManage
                 // A stored old date that no longer parses leaves the picker unchanged.
                 if (DateTime.TryParse(ma.oldVal.ToString(), out oldDate)) dv.Value = oldDate;
             }
+            if (ma.control.Focused) oldText = ma.control is DateTimePicker ? ((DateTimePicker)ma.control).Value.ToString() : ma.control.Text;
         }
 
 
@@ -478,6 +479,7 @@ namespace ProperyGridManage
                 DateTimePicker dv = ma.control as DateTimePicker;
                 dv.Value = Convert.ToDateTime( ma.newVal);
             }
+            if (ma.control.Focused) oldText = ma.control is DateTimePicker ? ((DateTimePicker)ma.control).Value.ToString() : ma.control.Text;
         }
 
         /// <summary>
