@@ -23,9 +23,11 @@ namespace CyreRen
             TreeProperty tp = addinProperty.GetTreeProperty(formName, tree.Name);
             if (tp != null)
             {
-                // Table names are compared case-insensitively. If no entry matches, r is null and
-                // the next line throws.
+                // Table names are compared case-insensitively. If no entry matches, the tree is
+                // left unbound.
                 TreeNodeTable r = tp.RelatedTable.Find(o => o.TableName.ToLower() == dbName.ToLower());
+                if (r == null)
+                    return;
                 //添加到树中
                 TreeColumnDiplay.SetTreeColumn(tree, r.ColumnDisplays);
                 tree.Tag = r;

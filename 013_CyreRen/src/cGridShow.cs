@@ -27,6 +27,8 @@ namespace CyreRen
                 // Table names are matched case-insensitively against the related tables configured
                 // for this grid.
                 RelateTable relatatedata = gridProperty.RelatedTable.Find(r => r.TableName.ToLower() == dbName.ToLower());
+                if (relatatedata == null)
+                    return;
                 GridColumnDisplay.SetGridColumn(grid, relatatedata);
                 // Every handler below reads the bound table back from grid.Tag and does nothing
                 // when Tag holds anything else, so this assignment is what turns on saving and
