@@ -16,40 +16,40 @@ namespace GallaVan.dangan {
         public event GetSendFile_IdCompletedEventHandler GetSendFile_IdCompleted {
             add {
                 // The snapshot is taken before the loop. Each failed exchange hands back the newer
-                // value in a, so the next try starts from it without reading the field again.
-                GetSendFile_IdCompletedEventHandler a = ua;
-                GetSendFile_IdCompletedEventHandler b;
+                // value in current, so the next try starts from it without reading the field again.
+                GetSendFile_IdCompletedEventHandler current = GetSendFile_IdCompletedEvent;
+                GetSendFile_IdCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // Delegate.Combine returns the base type Delegate, so the cast is needed.
-                    // Delegates are immutable, so b is never changed; a new list is built on each
-                    // try. If value is null, Combine returns b, and the exchange then stores the
+                    // Delegates are immutable, so comparand is never changed; a new list is built on each
+                    // try. If value is null, Combine returns comparand, and the exchange then stores the
                     // same reference.
-                    GetSendFile_IdCompletedEventHandler eh = ((GetSendFile_IdCompletedEventHandler) (System.Delegate.Combine(b, value)));
+                    GetSendFile_IdCompletedEventHandler updated = ((GetSendFile_IdCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
                     // CompareExchange returns the value that was in the field before the call. The
-                    // store happened only if that value is the same reference as b. A plain ==
+                    // store happened only if that value is the same reference as comparand. A plain ==
                     // would compare invocation lists, not references, so a different but
                     // equal-looking list stored by another thread could end the loop without our
                     // change being written.
-                    a = System.Threading.Interlocked.CompareExchange(ref ua, eh, b);
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSendFile_IdCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
                 // Removal uses the same retry pattern as add, so a concurrent add and remove on
                 // this event cannot lose either change.
-                GetSendFile_IdCompletedEventHandler a = ua;
-                GetSendFile_IdCompletedEventHandler b;
+                GetSendFile_IdCompletedEventHandler current = GetSendFile_IdCompletedEvent;
+                GetSendFile_IdCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // Delegate.Remove takes out the last occurrence of value's invocation list. If
-                    // it is not present, b comes back unchanged. If the last handler is removed,
+                    // it is not present, comparand comes back unchanged. If the last handler is removed,
                     // the result is null, which leaves the event empty rather than holding an
                     // empty list.
-                    GetSendFile_IdCompletedEventHandler eh = ((GetSendFile_IdCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ua, eh, b);
+                    GetSendFile_IdCompletedEventHandler updated = ((GetSendFile_IdCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSendFile_IdCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -59,27 +59,27 @@ namespace GallaVan.dangan {
         /// </summary>
         public event CreateFloderCompletedEventHandler CreateFloderCompleted {
             add {
-                CreateFloderCompletedEventHandler a = ub;
-                CreateFloderCompletedEventHandler b;
+                CreateFloderCompletedEventHandler current = CreateFloderCompletedEvent;
+                CreateFloderCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    CreateFloderCompletedEventHandler eh = ((CreateFloderCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    // The loop ends only when this exchange found b still in place, meaning this
+                    comparand = current;
+                    CreateFloderCompletedEventHandler updated = ((CreateFloderCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    // The loop ends only when this exchange found comparand still in place, meaning this
                     // thread's list was the one stored.
-                    a = System.Threading.Interlocked.CompareExchange(ref ub, eh, b);
+                    current = System.Threading.Interlocked.CompareExchange(ref CreateFloderCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                CreateFloderCompletedEventHandler a = ub;
-                CreateFloderCompletedEventHandler b;
+                CreateFloderCompletedEventHandler current = CreateFloderCompletedEvent;
+                CreateFloderCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // Removing a handler that was never added leaves the list as it was.
-                    CreateFloderCompletedEventHandler eh = ((CreateFloderCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ub, eh, b);
+                    CreateFloderCompletedEventHandler updated = ((CreateFloderCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref CreateFloderCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -88,26 +88,26 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddNodeBCompletedEventHandler AddNodeBCompleted {
             add {
-                AddNodeBCompletedEventHandler a = uc;
-                AddNodeBCompletedEventHandler b;
+                AddNodeBCompletedEventHandler current = AddNodeBCompletedEvent;
+                AddNodeBCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddNodeBCompletedEventHandler eh = ((AddNodeBCompletedEventHandler) (System.Delegate.Combine(b, value)));
+                    comparand = current;
+                    AddNodeBCompletedEventHandler updated = ((AddNodeBCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
                     // If another thread changed the list first, the exchange leaves it untouched
                     // and the loop rebuilds from the returned value.
-                    a = System.Threading.Interlocked.CompareExchange(ref uc, eh, b);
+                    current = System.Threading.Interlocked.CompareExchange(ref AddNodeBCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddNodeBCompletedEventHandler a = uc;
-                AddNodeBCompletedEventHandler b;
+                AddNodeBCompletedEventHandler current = AddNodeBCompletedEvent;
+                AddNodeBCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddNodeBCompletedEventHandler eh = ((AddNodeBCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uc, eh, b);
+                    comparand = current;
+                    AddNodeBCompletedEventHandler updated = ((AddNodeBCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddNodeBCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -116,25 +116,25 @@ namespace GallaVan.dangan {
         /// </summary>
         public event EditNodeBCompletedEventHandler EditNodeBCompleted {
             add {
-                EditNodeBCompletedEventHandler a = ud;
-                EditNodeBCompletedEventHandler b;
+                EditNodeBCompletedEventHandler current = EditNodeBCompletedEvent;
+                EditNodeBCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditNodeBCompletedEventHandler eh = ((EditNodeBCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ud, eh, b);
+                    comparand = current;
+                    EditNodeBCompletedEventHandler updated = ((EditNodeBCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditNodeBCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                EditNodeBCompletedEventHandler a = ud;
-                EditNodeBCompletedEventHandler b;
+                EditNodeBCompletedEventHandler current = EditNodeBCompletedEvent;
+                EditNodeBCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // A null value passed to remove leaves the list unchanged.
-                    EditNodeBCompletedEventHandler eh = ((EditNodeBCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ud, eh, b);
+                    EditNodeBCompletedEventHandler updated = ((EditNodeBCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditNodeBCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -144,25 +144,25 @@ namespace GallaVan.dangan {
         /// </summary>
         public event DrawingInfoCompletedEventHandler DrawingInfoCompleted {
             add {
-                DrawingInfoCompletedEventHandler a = ue;
-                DrawingInfoCompletedEventHandler b;
+                DrawingInfoCompletedEventHandler current = DrawingInfoCompletedEvent;
+                DrawingInfoCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    DrawingInfoCompletedEventHandler eh = ((DrawingInfoCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    // The store succeeds only when the field still holds b.
-                    a = System.Threading.Interlocked.CompareExchange(ref ue, eh, b);
+                    comparand = current;
+                    DrawingInfoCompletedEventHandler updated = ((DrawingInfoCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    // The store succeeds only when the field still holds comparand.
+                    current = System.Threading.Interlocked.CompareExchange(ref DrawingInfoCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                DrawingInfoCompletedEventHandler a = ue;
-                DrawingInfoCompletedEventHandler b;
+                DrawingInfoCompletedEventHandler current = DrawingInfoCompletedEvent;
+                DrawingInfoCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    DrawingInfoCompletedEventHandler eh = ((DrawingInfoCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ue, eh, b);
+                    comparand = current;
+                    DrawingInfoCompletedEventHandler updated = ((DrawingInfoCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref DrawingInfoCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -171,25 +171,25 @@ namespace GallaVan.dangan {
         /// </summary>
         public event WriteLogCompletedEventHandler WriteLogCompleted {
             add {
-                WriteLogCompletedEventHandler a = uf;
-                WriteLogCompletedEventHandler b;
+                WriteLogCompletedEventHandler current = WriteLogCompletedEvent;
+                WriteLogCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    WriteLogCompletedEventHandler eh = ((WriteLogCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uf, eh, b);
+                    comparand = current;
+                    WriteLogCompletedEventHandler updated = ((WriteLogCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref WriteLogCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                WriteLogCompletedEventHandler a = uf;
-                WriteLogCompletedEventHandler b;
+                WriteLogCompletedEventHandler current = WriteLogCompletedEvent;
+                WriteLogCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // If the removed handler was the only one, the list becomes null.
-                    WriteLogCompletedEventHandler eh = ((WriteLogCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uf, eh, b);
+                    WriteLogCompletedEventHandler updated = ((WriteLogCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref WriteLogCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -198,26 +198,26 @@ namespace GallaVan.dangan {
         /// </summary>
         public event Add_SysEventLogCompletedEventHandler Add_SysEventLogCompleted {
             add {
-                Add_SysEventLogCompletedEventHandler a = ug;
-                Add_SysEventLogCompletedEventHandler b;
+                Add_SysEventLogCompletedEventHandler current = Add_SysEventLogCompletedEvent;
+                Add_SysEventLogCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Add_SysEventLogCompletedEventHandler eh = ((Add_SysEventLogCompletedEventHandler) (System.Delegate.Combine(b, value)));
+                    comparand = current;
+                    Add_SysEventLogCompletedEventHandler updated = ((Add_SysEventLogCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
                     // A retry happens only under contention. With no other writer, the first
                     // exchange succeeds.
-                    a = System.Threading.Interlocked.CompareExchange(ref ug, eh, b);
+                    current = System.Threading.Interlocked.CompareExchange(ref Add_SysEventLogCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                Add_SysEventLogCompletedEventHandler a = ug;
-                Add_SysEventLogCompletedEventHandler b;
+                Add_SysEventLogCompletedEventHandler current = Add_SysEventLogCompletedEvent;
+                Add_SysEventLogCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Add_SysEventLogCompletedEventHandler eh = ((Add_SysEventLogCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ug, eh, b);
+                    comparand = current;
+                    Add_SysEventLogCompletedEventHandler updated = ((Add_SysEventLogCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Add_SysEventLogCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -226,27 +226,27 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddnodeUndoRedoCompletedEventHandler AddnodeUndoRedoCompleted {
             add {
-                AddnodeUndoRedoCompletedEventHandler a = uh;
-                AddnodeUndoRedoCompletedEventHandler b;
+                AddnodeUndoRedoCompletedEventHandler current = AddnodeUndoRedoCompletedEvent;
+                AddnodeUndoRedoCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddnodeUndoRedoCompletedEventHandler eh = ((AddnodeUndoRedoCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uh, eh, b);
+                    comparand = current;
+                    AddnodeUndoRedoCompletedEventHandler updated = ((AddnodeUndoRedoCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddnodeUndoRedoCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddnodeUndoRedoCompletedEventHandler a = uh;
-                AddnodeUndoRedoCompletedEventHandler b;
+                AddnodeUndoRedoCompletedEventHandler current = AddnodeUndoRedoCompletedEvent;
+                AddnodeUndoRedoCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // The removal matches a whole invocation list as a contiguous run. For
                     // example, removing a two-handler combination succeeds only where those two
                     // appear together in that order.
-                    AddnodeUndoRedoCompletedEventHandler eh = ((AddnodeUndoRedoCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uh, eh, b);
+                    AddnodeUndoRedoCompletedEventHandler updated = ((AddnodeUndoRedoCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddnodeUndoRedoCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -255,26 +255,26 @@ namespace GallaVan.dangan {
         /// </summary>
         public event getNodeMaxSernumCompletedEventHandler getNodeMaxSernumCompleted {
             add {
-                getNodeMaxSernumCompletedEventHandler a = ui;
-                getNodeMaxSernumCompletedEventHandler b;
+                getNodeMaxSernumCompletedEventHandler current = getNodeMaxSernumCompletedEvent;
+                getNodeMaxSernumCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    getNodeMaxSernumCompletedEventHandler eh = ((getNodeMaxSernumCompletedEventHandler) (System.Delegate.Combine(b, value)));
+                    comparand = current;
+                    getNodeMaxSernumCompletedEventHandler updated = ((getNodeMaxSernumCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
                     // Two threads adding at once both end up in the list. One exchange fails and
                     // retries on top of the other's result.
-                    a = System.Threading.Interlocked.CompareExchange(ref ui, eh, b);
+                    current = System.Threading.Interlocked.CompareExchange(ref getNodeMaxSernumCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                getNodeMaxSernumCompletedEventHandler a = ui;
-                getNodeMaxSernumCompletedEventHandler b;
+                getNodeMaxSernumCompletedEventHandler current = getNodeMaxSernumCompletedEvent;
+                getNodeMaxSernumCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    getNodeMaxSernumCompletedEventHandler eh = ((getNodeMaxSernumCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ui, eh, b);
+                    comparand = current;
+                    getNodeMaxSernumCompletedEventHandler updated = ((getNodeMaxSernumCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref getNodeMaxSernumCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -283,26 +283,26 @@ namespace GallaVan.dangan {
         /// </summary>
         public event sortNodeSernumCompletedEventHandler sortNodeSernumCompleted {
             add {
-                sortNodeSernumCompletedEventHandler a = uj;
-                sortNodeSernumCompletedEventHandler b;
+                sortNodeSernumCompletedEventHandler current = sortNodeSernumCompletedEvent;
+                sortNodeSernumCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    sortNodeSernumCompletedEventHandler eh = ((sortNodeSernumCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uj, eh, b);
+                    comparand = current;
+                    sortNodeSernumCompletedEventHandler updated = ((sortNodeSernumCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref sortNodeSernumCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                sortNodeSernumCompletedEventHandler a = uj;
-                sortNodeSernumCompletedEventHandler b;
+                sortNodeSernumCompletedEventHandler current = sortNodeSernumCompletedEvent;
+                sortNodeSernumCompletedEventHandler comparand;
                 do {
-                    b = a;
+                    comparand = current;
                     // Reading the list while a removal retries is harmless, because no delegate
                     // instance is ever modified in place.
-                    sortNodeSernumCompletedEventHandler eh = ((sortNodeSernumCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uj, eh, b);
+                    sortNodeSernumCompletedEventHandler updated = ((sortNodeSernumCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref sortNodeSernumCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -311,26 +311,26 @@ namespace GallaVan.dangan {
         /// </summary>
         public event addSubTreeCompletedEventHandler addSubTreeCompleted {
             add {
-                addSubTreeCompletedEventHandler a = uk;
-                addSubTreeCompletedEventHandler b;
+                addSubTreeCompletedEventHandler current = addSubTreeCompletedEvent;
+                addSubTreeCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    addSubTreeCompletedEventHandler eh = ((addSubTreeCompletedEventHandler) (System.Delegate.Combine(b, value)));
+                    comparand = current;
+                    addSubTreeCompletedEventHandler updated = ((addSubTreeCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
                     // The exchange publishes the whole new list at once, so other threads see
                     // either the old list or the new one, never a partial one.
-                    a = System.Threading.Interlocked.CompareExchange(ref uk, eh, b);
+                    current = System.Threading.Interlocked.CompareExchange(ref addSubTreeCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                addSubTreeCompletedEventHandler a = uk;
-                addSubTreeCompletedEventHandler b;
+                addSubTreeCompletedEventHandler current = addSubTreeCompletedEvent;
+                addSubTreeCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    addSubTreeCompletedEventHandler eh = ((addSubTreeCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uk, eh, b);
+                    comparand = current;
+                    addSubTreeCompletedEventHandler updated = ((addSubTreeCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref addSubTreeCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -339,25 +339,25 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddJDKCompletedEventHandler AddJDKCompleted {
             add {
-                AddJDKCompletedEventHandler a = ul;
-                AddJDKCompletedEventHandler b;
+                AddJDKCompletedEventHandler current = AddJDKCompletedEvent;
+                AddJDKCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddJDKCompletedEventHandler eh = ((AddJDKCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ul, eh, b);
+                    comparand = current;
+                    AddJDKCompletedEventHandler updated = ((AddJDKCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddJDKCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddJDKCompletedEventHandler a = ul;
-                AddJDKCompletedEventHandler b;
+                AddJDKCompletedEventHandler current = AddJDKCompletedEvent;
+                AddJDKCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddJDKCompletedEventHandler eh = ((AddJDKCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    // A failed exchange discards eh; the next try builds a fresh one.
-                    a = System.Threading.Interlocked.CompareExchange(ref ul, eh, b);
+                    comparand = current;
+                    AddJDKCompletedEventHandler updated = ((AddJDKCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    // A failed exchange discards updated; the next try builds a fresh one.
+                    current = System.Threading.Interlocked.CompareExchange(ref AddJDKCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -366,24 +366,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event EditJDKCompletedEventHandler EditJDKCompleted {
             add {
-                EditJDKCompletedEventHandler a = um;
-                EditJDKCompletedEventHandler b;
+                EditJDKCompletedEventHandler current = EditJDKCompletedEvent;
+                EditJDKCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditJDKCompletedEventHandler eh = ((EditJDKCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref um, eh, b);
+                    comparand = current;
+                    EditJDKCompletedEventHandler updated = ((EditJDKCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditJDKCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                EditJDKCompletedEventHandler a = um;
-                EditJDKCompletedEventHandler b;
+                EditJDKCompletedEventHandler current = EditJDKCompletedEvent;
+                EditJDKCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditJDKCompletedEventHandler eh = ((EditJDKCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref um, eh, b);
+                    comparand = current;
+                    EditJDKCompletedEventHandler updated = ((EditJDKCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditJDKCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -392,24 +392,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event UpdateJDKCompletedEventHandler UpdateJDKCompleted {
             add {
-                UpdateJDKCompletedEventHandler a = un;
-                UpdateJDKCompletedEventHandler b;
+                UpdateJDKCompletedEventHandler current = UpdateJDKCompletedEvent;
+                UpdateJDKCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    UpdateJDKCompletedEventHandler eh = ((UpdateJDKCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref un, eh, b);
+                    comparand = current;
+                    UpdateJDKCompletedEventHandler updated = ((UpdateJDKCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateJDKCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                UpdateJDKCompletedEventHandler a = un;
-                UpdateJDKCompletedEventHandler b;
+                UpdateJDKCompletedEventHandler current = UpdateJDKCompletedEvent;
+                UpdateJDKCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    UpdateJDKCompletedEventHandler eh = ((UpdateJDKCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref un, eh, b);
+                    comparand = current;
+                    UpdateJDKCompletedEventHandler updated = ((UpdateJDKCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdateJDKCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -418,24 +418,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event PasteTZmlCompletedEventHandler PasteTZmlCompleted {
             add {
-                PasteTZmlCompletedEventHandler a = uo;
-                PasteTZmlCompletedEventHandler b;
+                PasteTZmlCompletedEventHandler current = PasteTZmlCompletedEvent;
+                PasteTZmlCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    PasteTZmlCompletedEventHandler eh = ((PasteTZmlCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uo, eh, b);
+                    comparand = current;
+                    PasteTZmlCompletedEventHandler updated = ((PasteTZmlCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref PasteTZmlCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                PasteTZmlCompletedEventHandler a = uo;
-                PasteTZmlCompletedEventHandler b;
+                PasteTZmlCompletedEventHandler current = PasteTZmlCompletedEvent;
+                PasteTZmlCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    PasteTZmlCompletedEventHandler eh = ((PasteTZmlCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uo, eh, b);
+                    comparand = current;
+                    PasteTZmlCompletedEventHandler updated = ((PasteTZmlCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref PasteTZmlCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -444,24 +444,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddTZmlCompletedEventHandler AddTZmlCompleted {
             add {
-                AddTZmlCompletedEventHandler a = uq;
-                AddTZmlCompletedEventHandler b;
+                AddTZmlCompletedEventHandler current = AddTZmlCompletedEvent;
+                AddTZmlCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddTZmlCompletedEventHandler eh = ((AddTZmlCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uq, eh, b);
+                    comparand = current;
+                    AddTZmlCompletedEventHandler updated = ((AddTZmlCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddTZmlCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddTZmlCompletedEventHandler a = uq;
-                AddTZmlCompletedEventHandler b;
+                AddTZmlCompletedEventHandler current = AddTZmlCompletedEvent;
+                AddTZmlCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddTZmlCompletedEventHandler eh = ((AddTZmlCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uq, eh, b);
+                    comparand = current;
+                    AddTZmlCompletedEventHandler updated = ((AddTZmlCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddTZmlCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -470,24 +470,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event EditTZmlCompletedEventHandler EditTZmlCompleted {
             add {
-                EditTZmlCompletedEventHandler a = ur;
-                EditTZmlCompletedEventHandler b;
+                EditTZmlCompletedEventHandler current = EditTZmlCompletedEvent;
+                EditTZmlCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditTZmlCompletedEventHandler eh = ((EditTZmlCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ur, eh, b);
+                    comparand = current;
+                    EditTZmlCompletedEventHandler updated = ((EditTZmlCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditTZmlCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                EditTZmlCompletedEventHandler a = ur;
-                EditTZmlCompletedEventHandler b;
+                EditTZmlCompletedEventHandler current = EditTZmlCompletedEvent;
+                EditTZmlCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditTZmlCompletedEventHandler eh = ((EditTZmlCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ur, eh, b);
+                    comparand = current;
+                    EditTZmlCompletedEventHandler updated = ((EditTZmlCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditTZmlCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -496,24 +496,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddGWCCompletedEventHandler AddGWCCompleted {
             add {
-                AddGWCCompletedEventHandler a = us;
-                AddGWCCompletedEventHandler b;
+                AddGWCCompletedEventHandler current = AddGWCCompletedEvent;
+                AddGWCCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddGWCCompletedEventHandler eh = ((AddGWCCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref us, eh, b);
+                    comparand = current;
+                    AddGWCCompletedEventHandler updated = ((AddGWCCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddGWCCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddGWCCompletedEventHandler a = us;
-                AddGWCCompletedEventHandler b;
+                AddGWCCompletedEventHandler current = AddGWCCompletedEvent;
+                AddGWCCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddGWCCompletedEventHandler eh = ((AddGWCCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref us, eh, b);
+                    comparand = current;
+                    AddGWCCompletedEventHandler updated = ((AddGWCCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddGWCCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -522,24 +522,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event EditGWCCompletedEventHandler EditGWCCompleted {
             add {
-                EditGWCCompletedEventHandler a = ut;
-                EditGWCCompletedEventHandler b;
+                EditGWCCompletedEventHandler current = EditGWCCompletedEvent;
+                EditGWCCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditGWCCompletedEventHandler eh = ((EditGWCCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ut, eh, b);
+                    comparand = current;
+                    EditGWCCompletedEventHandler updated = ((EditGWCCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditGWCCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                EditGWCCompletedEventHandler a = ut;
-                EditGWCCompletedEventHandler b;
+                EditGWCCompletedEventHandler current = EditGWCCompletedEvent;
+                EditGWCCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    EditGWCCompletedEventHandler eh = ((EditGWCCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ut, eh, b);
+                    comparand = current;
+                    EditGWCCompletedEventHandler updated = ((EditGWCCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref EditGWCCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -548,24 +548,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddZRGWCCompletedEventHandler AddZRGWCCompleted {
             add {
-                AddZRGWCCompletedEventHandler a = uu;
-                AddZRGWCCompletedEventHandler b;
+                AddZRGWCCompletedEventHandler current = AddZRGWCCompletedEvent;
+                AddZRGWCCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddZRGWCCompletedEventHandler eh = ((AddZRGWCCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uu, eh, b);
+                    comparand = current;
+                    AddZRGWCCompletedEventHandler updated = ((AddZRGWCCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddZRGWCCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddZRGWCCompletedEventHandler a = uu;
-                AddZRGWCCompletedEventHandler b;
+                AddZRGWCCompletedEventHandler current = AddZRGWCCompletedEvent;
+                AddZRGWCCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddZRGWCCompletedEventHandler eh = ((AddZRGWCCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uu, eh, b);
+                    comparand = current;
+                    AddZRGWCCompletedEventHandler updated = ((AddZRGWCCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddZRGWCCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -575,24 +575,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddZRGWC1CompletedEventHandler AddZRGWC1Completed {
             add {
-                AddZRGWC1CompletedEventHandler a = uv;
-                AddZRGWC1CompletedEventHandler b;
+                AddZRGWC1CompletedEventHandler current = AddZRGWC1CompletedEvent;
+                AddZRGWC1CompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddZRGWC1CompletedEventHandler eh = ((AddZRGWC1CompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uv, eh, b);
+                    comparand = current;
+                    AddZRGWC1CompletedEventHandler updated = ((AddZRGWC1CompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddZRGWC1CompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                AddZRGWC1CompletedEventHandler a = uv;
-                AddZRGWC1CompletedEventHandler b;
+                AddZRGWC1CompletedEventHandler current = AddZRGWC1CompletedEvent;
+                AddZRGWC1CompletedEventHandler comparand;
                 do {
-                    b = a;
-                    AddZRGWC1CompletedEventHandler eh = ((AddZRGWC1CompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uv, eh, b);
+                    comparand = current;
+                    AddZRGWC1CompletedEventHandler updated = ((AddZRGWC1CompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref AddZRGWC1CompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -601,24 +601,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event Update_PageVerCompletedEventHandler Update_PageVerCompleted {
             add {
-                Update_PageVerCompletedEventHandler a = uw;
-                Update_PageVerCompletedEventHandler b;
+                Update_PageVerCompletedEventHandler current = Update_PageVerCompletedEvent;
+                Update_PageVerCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Update_PageVerCompletedEventHandler eh = ((Update_PageVerCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uw, eh, b);
+                    comparand = current;
+                    Update_PageVerCompletedEventHandler updated = ((Update_PageVerCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_PageVerCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                Update_PageVerCompletedEventHandler a = uw;
-                Update_PageVerCompletedEventHandler b;
+                Update_PageVerCompletedEventHandler current = Update_PageVerCompletedEvent;
+                Update_PageVerCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Update_PageVerCompletedEventHandler eh = ((Update_PageVerCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uw, eh, b);
+                    comparand = current;
+                    Update_PageVerCompletedEventHandler updated = ((Update_PageVerCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_PageVerCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -627,24 +627,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event SetFileAttCompletedEventHandler SetFileAttCompleted {
             add {
-                SetFileAttCompletedEventHandler a = ux;
-                SetFileAttCompletedEventHandler b;
+                SetFileAttCompletedEventHandler current = SetFileAttCompletedEvent;
+                SetFileAttCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    SetFileAttCompletedEventHandler eh = ((SetFileAttCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ux, eh, b);
+                    comparand = current;
+                    SetFileAttCompletedEventHandler updated = ((SetFileAttCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref SetFileAttCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                SetFileAttCompletedEventHandler a = ux;
-                SetFileAttCompletedEventHandler b;
+                SetFileAttCompletedEventHandler current = SetFileAttCompletedEvent;
+                SetFileAttCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    SetFileAttCompletedEventHandler eh = ((SetFileAttCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ux, eh, b);
+                    comparand = current;
+                    SetFileAttCompletedEventHandler updated = ((SetFileAttCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref SetFileAttCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -653,24 +653,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event GetMngdtQtByTHCompletedEventHandler GetMngdtQtByTHCompleted {
             add {
-                GetMngdtQtByTHCompletedEventHandler a = uy;
-                GetMngdtQtByTHCompletedEventHandler b;
+                GetMngdtQtByTHCompletedEventHandler current = GetMngdtQtByTHCompletedEvent;
+                GetMngdtQtByTHCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    GetMngdtQtByTHCompletedEventHandler eh = ((GetMngdtQtByTHCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uy, eh, b);
+                    comparand = current;
+                    GetMngdtQtByTHCompletedEventHandler updated = ((GetMngdtQtByTHCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetMngdtQtByTHCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                GetMngdtQtByTHCompletedEventHandler a = uy;
-                GetMngdtQtByTHCompletedEventHandler b;
+                GetMngdtQtByTHCompletedEventHandler current = GetMngdtQtByTHCompletedEvent;
+                GetMngdtQtByTHCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    GetMngdtQtByTHCompletedEventHandler eh = ((GetMngdtQtByTHCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uy, eh, b);
+                    comparand = current;
+                    GetMngdtQtByTHCompletedEventHandler updated = ((GetMngdtQtByTHCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetMngdtQtByTHCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -679,24 +679,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event GetFileAttCompletedEventHandler GetFileAttCompleted {
             add {
-                GetFileAttCompletedEventHandler a = uz;
-                GetFileAttCompletedEventHandler b;
+                GetFileAttCompletedEventHandler current = GetFileAttCompletedEvent;
+                GetFileAttCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    GetFileAttCompletedEventHandler eh = ((GetFileAttCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uz, eh, b);
+                    comparand = current;
+                    GetFileAttCompletedEventHandler updated = ((GetFileAttCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetFileAttCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                GetFileAttCompletedEventHandler a = uz;
-                GetFileAttCompletedEventHandler b;
+                GetFileAttCompletedEventHandler current = GetFileAttCompletedEvent;
+                GetFileAttCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    GetFileAttCompletedEventHandler eh = ((GetFileAttCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref uz, eh, b);
+                    comparand = current;
+                    GetFileAttCompletedEventHandler updated = ((GetFileAttCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref GetFileAttCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -705,24 +705,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event Update_zdyPageCompletedEventHandler Update_zdyPageCompleted {
             add {
-                Update_zdyPageCompletedEventHandler a = va;
-                Update_zdyPageCompletedEventHandler b;
+                Update_zdyPageCompletedEventHandler current = Update_zdyPageCompletedEvent;
+                Update_zdyPageCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Update_zdyPageCompletedEventHandler eh = ((Update_zdyPageCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref va, eh, b);
+                    comparand = current;
+                    Update_zdyPageCompletedEventHandler updated = ((Update_zdyPageCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_zdyPageCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                Update_zdyPageCompletedEventHandler a = va;
-                Update_zdyPageCompletedEventHandler b;
+                Update_zdyPageCompletedEventHandler current = Update_zdyPageCompletedEvent;
+                Update_zdyPageCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Update_zdyPageCompletedEventHandler eh = ((Update_zdyPageCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref va, eh, b);
+                    comparand = current;
+                    Update_zdyPageCompletedEventHandler updated = ((Update_zdyPageCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_zdyPageCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -731,24 +731,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event Update_SHCCNUMStateCompletedEventHandler Update_SHCCNUMStateCompleted {
             add {
-                Update_SHCCNUMStateCompletedEventHandler a = vb;
-                Update_SHCCNUMStateCompletedEventHandler b;
+                Update_SHCCNUMStateCompletedEventHandler current = Update_SHCCNUMStateCompletedEvent;
+                Update_SHCCNUMStateCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Update_SHCCNUMStateCompletedEventHandler eh = ((Update_SHCCNUMStateCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref vb, eh, b);
+                    comparand = current;
+                    Update_SHCCNUMStateCompletedEventHandler updated = ((Update_SHCCNUMStateCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_SHCCNUMStateCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                Update_SHCCNUMStateCompletedEventHandler a = vb;
-                Update_SHCCNUMStateCompletedEventHandler b;
+                Update_SHCCNUMStateCompletedEventHandler current = Update_SHCCNUMStateCompletedEvent;
+                Update_SHCCNUMStateCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Update_SHCCNUMStateCompletedEventHandler eh = ((Update_SHCCNUMStateCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref vb, eh, b);
+                    comparand = current;
+                    Update_SHCCNUMStateCompletedEventHandler updated = ((Update_SHCCNUMStateCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_SHCCNUMStateCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -757,24 +757,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event addFmQtCompletedEventHandler addFmQtCompleted {
             add {
-                addFmQtCompletedEventHandler a = vc;
-                addFmQtCompletedEventHandler b;
+                addFmQtCompletedEventHandler current = addFmQtCompletedEvent;
+                addFmQtCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    addFmQtCompletedEventHandler eh = ((addFmQtCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref vc, eh, b);
+                    comparand = current;
+                    addFmQtCompletedEventHandler updated = ((addFmQtCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref addFmQtCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                addFmQtCompletedEventHandler a = vc;
-                addFmQtCompletedEventHandler b;
+                addFmQtCompletedEventHandler current = addFmQtCompletedEvent;
+                addFmQtCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    addFmQtCompletedEventHandler eh = ((addFmQtCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref vc, eh, b);
+                    comparand = current;
+                    addFmQtCompletedEventHandler updated = ((addFmQtCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref addFmQtCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -783,24 +783,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event Del_pageCompletedEventHandler Del_pageCompleted {
             add {
-                Del_pageCompletedEventHandler a = vd;
-                Del_pageCompletedEventHandler b;
+                Del_pageCompletedEventHandler current = Del_pageCompletedEvent;
+                Del_pageCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Del_pageCompletedEventHandler eh = ((Del_pageCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref vd, eh, b);
+                    comparand = current;
+                    Del_pageCompletedEventHandler updated = ((Del_pageCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Del_pageCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                Del_pageCompletedEventHandler a = vd;
-                Del_pageCompletedEventHandler b;
+                Del_pageCompletedEventHandler current = Del_pageCompletedEvent;
+                Del_pageCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    Del_pageCompletedEventHandler eh = ((Del_pageCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref vd, eh, b);
+                    comparand = current;
+                    Del_pageCompletedEventHandler updated = ((Del_pageCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref Del_pageCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
         
@@ -810,24 +810,24 @@ namespace GallaVan.dangan {
         /// </summary>
         public event DT_del_NumCompletedEventHandler DT_del_NumCompleted {
             add {
-                DT_del_NumCompletedEventHandler a = ve;
-                DT_del_NumCompletedEventHandler b;
+                DT_del_NumCompletedEventHandler current = DT_del_NumCompletedEvent;
+                DT_del_NumCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    DT_del_NumCompletedEventHandler eh = ((DT_del_NumCompletedEventHandler) (System.Delegate.Combine(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ve, eh, b);
+                    comparand = current;
+                    DT_del_NumCompletedEventHandler updated = ((DT_del_NumCompletedEventHandler) (System.Delegate.Combine(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref DT_del_NumCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
             remove {
-                DT_del_NumCompletedEventHandler a = ve;
-                DT_del_NumCompletedEventHandler b;
+                DT_del_NumCompletedEventHandler current = DT_del_NumCompletedEvent;
+                DT_del_NumCompletedEventHandler comparand;
                 do {
-                    b = a;
-                    DT_del_NumCompletedEventHandler eh = ((DT_del_NumCompletedEventHandler) (System.Delegate.Remove(b, value)));
-                    a = System.Threading.Interlocked.CompareExchange(ref ve, eh, b);
+                    comparand = current;
+                    DT_del_NumCompletedEventHandler updated = ((DT_del_NumCompletedEventHandler) (System.Delegate.Remove(comparand, value)));
+                    current = System.Threading.Interlocked.CompareExchange(ref DT_del_NumCompletedEvent, updated, comparand);
                 }
-                while ((ReferenceEquals(a, b) == false));
+                while ((ReferenceEquals(current, comparand) == false));
             }
         }
     }

@@ -11,125 +11,125 @@ namespace GallaVan.dangan {
         public event sortDTManageNodeSernumCompletedEventHandler sortDTManageNodeSernumCompleted {
             // Adding the same handler twice makes it run twice per completion; adding null leaves
             // the list as it was.
-            add { bd += value; }
+            add { sortDTManageNodeSernumCompletedEvent += value; }
             // Removal drops only the last matching occurrence, and removing a handler that was
             // never added does nothing. Once the last handler is removed the field is null again.
-            remove { bd -= value; }
+            remove { sortDTManageNodeSernumCompletedEvent -= value; }
         }
         public event DelDTManageNodeCompletedEventHandler DelDTManageNodeCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { DelDTManageNodeCompletedEvent += value; }
+            remove { DelDTManageNodeCompletedEvent -= value; }
         }
         public event SearchDTManageAllDataCompletedEventHandler SearchDTManageAllDataCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { SearchDTManageAllDataCompletedEvent += value; }
+            remove { SearchDTManageAllDataCompletedEvent -= value; }
         }
         public event GetDTManageFatherID_TreeCompletedEventHandler GetDTManageFatherID_TreeCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { GetDTManageFatherID_TreeCompletedEvent += value; }
+            remove { GetDTManageFatherID_TreeCompletedEvent -= value; }
         }
         public event SetDTManageSerNumCompletedEventHandler SetDTManageSerNumCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { SetDTManageSerNumCompletedEvent += value; }
+            remove { SetDTManageSerNumCompletedEvent -= value; }
         }
         public event EditDTManageNodeCompletedEventHandler EditDTManageNodeCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { EditDTManageNodeCompletedEvent += value; }
+            remove { EditDTManageNodeCompletedEvent -= value; }
         }
         public event ZZ_JM_CopyCompletedEventHandler ZZ_JM_CopyCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { ZZ_JM_CopyCompletedEvent += value; }
+            remove { ZZ_JM_CopyCompletedEvent -= value; }
         }
         public event UpdateJNMLSerNumCompletedEventHandler UpdateJNMLSerNumCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { UpdateJNMLSerNumCompletedEvent += value; }
+            remove { UpdateJNMLSerNumCompletedEvent -= value; }
         }
         public event GetDataInfoNumberSCompletedEventHandler GetDataInfoNumberSCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { GetDataInfoNumberSCompletedEvent += value; }
+            remove { GetDataInfoNumberSCompletedEvent -= value; }
         }
         /// <summary>
-        /// This pairs with field bn, not bm; keep each event on its own field when adding or
+        /// This pairs with field UpdataArchiveTree_AJ1CompletedEvent, not bm; keep each event on its own field when adding or
         /// reordering events, or two events would share handlers.
         /// </summary>
         public event UpdataArchiveTree_AJ1CompletedEventHandler UpdataArchiveTree_AJ1Completed {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { UpdataArchiveTree_AJ1CompletedEvent += value; }
+            remove { UpdataArchiveTree_AJ1CompletedEvent -= value; }
         }
         public event GetExecuteDataInfoCompletedEventHandler GetExecuteDataInfoCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { GetExecuteDataInfoCompletedEvent += value; }
+            remove { GetExecuteDataInfoCompletedEvent -= value; }
         }
         public event GetAJInfoCompletedEventHandler GetAJInfoCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { GetAJInfoCompletedEvent += value; }
+            remove { GetAJInfoCompletedEvent -= value; }
         }
         public event UpdateAJMoveCompletedEventHandler UpdateAJMoveCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { UpdateAJMoveCompletedEvent += value; }
+            remove { UpdateAJMoveCompletedEvent -= value; }
         }
         public event Update_ML_SerNumCompletedEventHandler Update_ML_SerNumCompleted {
-            add { br += value; }
-            remove { br -= value; }
+            add { Update_ML_SerNumCompletedEvent += value; }
+            remove { Update_ML_SerNumCompletedEvent -= value; }
         }
         public event SerevrUrlEncoderCompletedEventHandler SerevrUrlEncoderCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { SerevrUrlEncoderCompletedEvent += value; }
+            remove { SerevrUrlEncoderCompletedEvent -= value; }
         }
         public event GetDALXTableCompletedEventHandler GetDALXTableCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { GetDALXTableCompletedEvent += value; }
+            remove { GetDALXTableCompletedEvent -= value; }
         }
         public event AddTableColumnsCompletedEventHandler AddTableColumnsCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { AddTableColumnsCompletedEvent += value; }
+            remove { AddTableColumnsCompletedEvent -= value; }
         }
         public event AddTableColumnsTree_GUIDCompletedEventHandler AddTableColumnsTree_GUIDCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { AddTableColumnsTree_GUIDCompletedEvent += value; }
+            remove { AddTableColumnsTree_GUIDCompletedEvent -= value; }
         }
         public event AddTableColumnsAJ_GUIDCompletedEventHandler AddTableColumnsAJ_GUIDCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { AddTableColumnsAJ_GUIDCompletedEvent += value; }
+            remove { AddTableColumnsAJ_GUIDCompletedEvent -= value; }
         }
         public event SetValueGUIDCompletedEventHandler SetValueGUIDCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { SetValueGUIDCompletedEvent += value; }
+            remove { SetValueGUIDCompletedEvent -= value; }
         }
         /// <summary>
-        /// This pairs with field bz, not by; as above, one field per event.
+        /// This pairs with field AddJNTableColumnsTree_GUIDCompletedEvent, not by; as above, one field per event.
         /// </summary>
         public event AddJNTableColumnsTree_GUIDCompletedEventHandler AddJNTableColumnsTree_GUIDCompleted {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { AddJNTableColumnsTree_GUIDCompletedEvent += value; }
+            remove { AddJNTableColumnsTree_GUIDCompletedEvent -= value; }
         }
         public event AddViewTJCompletedEventHandler AddViewTJCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { AddViewTJCompletedEvent += value; }
+            remove { AddViewTJCompletedEvent -= value; }
         }
         /// <summary>
         /// IsExistTM, IsExistTM1 and AddIsExistTM each have their own event, so a handler waiting
         /// for one title check is not called when another finishes.
         /// </summary>
         public event IsExistTMCompletedEventHandler IsExistTMCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { IsExistTMCompletedEvent += value; }
+            remove { IsExistTMCompletedEvent -= value; }
         }
         public event IsExistTM1CompletedEventHandler IsExistTM1Completed {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { IsExistTM1CompletedEvent += value; }
+            remove { IsExistTM1CompletedEvent -= value; }
         }
         public event AddIsExistTMCompletedEventHandler AddIsExistTMCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { AddIsExistTMCompletedEvent += value; }
+            remove { AddIsExistTMCompletedEvent -= value; }
         }
         public event AddDangAn1CompletedEventHandler AddDangAn1Completed {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { AddDangAn1CompletedEvent += value; }
+            remove { AddDangAn1CompletedEvent -= value; }
         }
         public event Addnode1CompletedEventHandler Addnode1Completed {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { Addnode1CompletedEvent += value; }
+            remove { Addnode1CompletedEvent -= value; }
         }
     }
 }

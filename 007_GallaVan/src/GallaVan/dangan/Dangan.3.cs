@@ -8,7 +8,7 @@ namespace GallaVan.dangan {
     public partial class Dangan : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
-        /// The event is backed by the delegate field cg rather than by a field-like event. Every
+        /// The event is backed by the delegate field AddPreNode1CompletedEvent rather than by a field-like event. Every
         /// accessor below follows the same combine-and-assign pattern, each with its own field.
         /// </summary>
         public event AddPreNode1CompletedEventHandler AddPreNode1Completed {
@@ -18,7 +18,7 @@ namespace GallaVan.dangan {
                 // Delegate.Combine returns the other operand when one side is null, so the first
                 // subscriber becomes the field's value. Adding a null handler leaves the field
                 // unchanged.
-                this.cg = ((AddPreNode1CompletedEventHandler)(System.Delegate.Combine(this.cg, value)));
+                this.AddPreNode1CompletedEvent = ((AddPreNode1CompletedEventHandler)(System.Delegate.Combine(this.AddPreNode1CompletedEvent, value)));
             }
             // Handlers are compared by target and method. A new lambda with the same body does not
             // match one added earlier, so it is not removed.
@@ -26,7 +26,7 @@ namespace GallaVan.dangan {
                 // Delegate.Remove drops the last matching entry in the invocation list. A handler
                 // that was never added leaves the field unchanged. Removing the only handler sets
                 // the field to null, so code that raises this event must check for null first.
-                this.cg = ((AddPreNode1CompletedEventHandler)(System.Delegate.Remove(this.cg, value)));
+                this.AddPreNode1CompletedEvent = ((AddPreNode1CompletedEventHandler)(System.Delegate.Remove(this.AddPreNode1CompletedEvent, value)));
             }
         }
         
@@ -37,10 +37,10 @@ namespace GallaVan.dangan {
                 // The field is read, combined and written back as separate steps without a lock.
                 // Two threads subscribing at once can lose one handler, so subscribe and
                 // unsubscribe from a single thread, such as the UI thread.
-                this.ch = ((AddTopNode1CompletedEventHandler)(System.Delegate.Combine(this.ch, value)));
+                this.AddTopNode1CompletedEvent = ((AddTopNode1CompletedEventHandler)(System.Delegate.Combine(this.AddTopNode1CompletedEvent, value)));
             }
             remove {
-                this.ch = ((AddTopNode1CompletedEventHandler)(System.Delegate.Remove(this.ch, value)));
+                this.AddTopNode1CompletedEvent = ((AddTopNode1CompletedEventHandler)(System.Delegate.Remove(this.AddTopNode1CompletedEvent, value)));
             }
         }
         
@@ -50,64 +50,64 @@ namespace GallaVan.dangan {
         /// </summary>
         public event Addjuannml2CompletedEventHandler Addjuannml2Completed {
             add {
-                this.ci = ((Addjuannml2CompletedEventHandler)(System.Delegate.Combine(this.ci, value)));
+                this.Addjuannml2CompletedEvent = ((Addjuannml2CompletedEventHandler)(System.Delegate.Combine(this.Addjuannml2CompletedEvent, value)));
             }
             remove {
-                this.ci = ((Addjuannml2CompletedEventHandler)(System.Delegate.Remove(this.ci, value)));
+                this.Addjuannml2CompletedEvent = ((Addjuannml2CompletedEventHandler)(System.Delegate.Remove(this.Addjuannml2CompletedEvent, value)));
             }
         }
         
         public event Insertjuannml3CompletedEventHandler Insertjuannml3Completed {
             add {
-                this.cj = ((Insertjuannml3CompletedEventHandler)(System.Delegate.Combine(this.cj, value)));
+                this.Insertjuannml3CompletedEvent = ((Insertjuannml3CompletedEventHandler)(System.Delegate.Combine(this.Insertjuannml3CompletedEvent, value)));
             }
             remove {
-                this.cj = ((Insertjuannml3CompletedEventHandler)(System.Delegate.Remove(this.cj, value)));
+                this.Insertjuannml3CompletedEvent = ((Insertjuannml3CompletedEventHandler)(System.Delegate.Remove(this.Insertjuannml3CompletedEvent, value)));
             }
         }
         
         public event AddTZml3CompletedEventHandler AddTZml3Completed {
             add {
-                this.ck = ((AddTZml3CompletedEventHandler)(System.Delegate.Combine(this.ck, value)));
+                this.AddTZml3CompletedEvent = ((AddTZml3CompletedEventHandler)(System.Delegate.Combine(this.AddTZml3CompletedEvent, value)));
             }
             remove {
-                this.ck = ((AddTZml3CompletedEventHandler)(System.Delegate.Remove(this.ck, value)));
+                this.AddTZml3CompletedEvent = ((AddTZml3CompletedEventHandler)(System.Delegate.Remove(this.AddTZml3CompletedEvent, value)));
             }
         }
         
         public event InsertTZml3CompletedEventHandler InsertTZml3Completed {
             add {
-                this.cl = ((InsertTZml3CompletedEventHandler)(System.Delegate.Combine(this.cl, value)));
+                this.InsertTZml3CompletedEvent = ((InsertTZml3CompletedEventHandler)(System.Delegate.Combine(this.InsertTZml3CompletedEvent, value)));
             }
             remove {
-                this.cl = ((InsertTZml3CompletedEventHandler)(System.Delegate.Remove(this.cl, value)));
+                this.InsertTZml3CompletedEvent = ((InsertTZml3CompletedEventHandler)(System.Delegate.Remove(this.InsertTZml3CompletedEvent, value)));
             }
         }
         
         public event AddNextNode1CompletedEventHandler AddNextNode1Completed {
             add {
-                this.cm = ((AddNextNode1CompletedEventHandler)(System.Delegate.Combine(this.cm, value)));
+                this.AddNextNode1CompletedEvent = ((AddNextNode1CompletedEventHandler)(System.Delegate.Combine(this.AddNextNode1CompletedEvent, value)));
             }
             remove {
-                this.cm = ((AddNextNode1CompletedEventHandler)(System.Delegate.Remove(this.cm, value)));
+                this.AddNextNode1CompletedEvent = ((AddNextNode1CompletedEventHandler)(System.Delegate.Remove(this.AddNextNode1CompletedEvent, value)));
             }
         }
         
         public event AddNodeDalx_TZ3CompletedEventHandler AddNodeDalx_TZ3Completed {
             add {
-                this.cn = ((AddNodeDalx_TZ3CompletedEventHandler)(System.Delegate.Combine(this.cn, value)));
+                this.AddNodeDalx_TZ3CompletedEvent = ((AddNodeDalx_TZ3CompletedEventHandler)(System.Delegate.Combine(this.AddNodeDalx_TZ3CompletedEvent, value)));
             }
             remove {
-                this.cn = ((AddNodeDalx_TZ3CompletedEventHandler)(System.Delegate.Remove(this.cn, value)));
+                this.AddNodeDalx_TZ3CompletedEvent = ((AddNodeDalx_TZ3CompletedEventHandler)(System.Delegate.Remove(this.AddNodeDalx_TZ3CompletedEvent, value)));
             }
         }
         
         public event Addanjuan_Tree2CompletedEventHandler Addanjuan_Tree2Completed {
             add {
-                this.co = ((Addanjuan_Tree2CompletedEventHandler)(System.Delegate.Combine(this.co, value)));
+                this.Addanjuan_Tree2CompletedEvent = ((Addanjuan_Tree2CompletedEventHandler)(System.Delegate.Combine(this.Addanjuan_Tree2CompletedEvent, value)));
             }
             remove {
-                this.co = ((Addanjuan_Tree2CompletedEventHandler)(System.Delegate.Remove(this.co, value)));
+                this.Addanjuan_Tree2CompletedEvent = ((Addanjuan_Tree2CompletedEventHandler)(System.Delegate.Remove(this.Addanjuan_Tree2CompletedEvent, value)));
             }
         }
         
@@ -117,10 +117,10 @@ namespace GallaVan.dangan {
         /// </summary>
         public event addSubTree1CompletedEventHandler addSubTree1Completed {
             add {
-                this.cp = ((addSubTree1CompletedEventHandler)(System.Delegate.Combine(this.cp, value)));
+                this.addSubTree1CompletedEvent = ((addSubTree1CompletedEventHandler)(System.Delegate.Combine(this.addSubTree1CompletedEvent, value)));
             }
             remove {
-                this.cp = ((addSubTree1CompletedEventHandler)(System.Delegate.Remove(this.cp, value)));
+                this.addSubTree1CompletedEvent = ((addSubTree1CompletedEventHandler)(System.Delegate.Remove(this.addSubTree1CompletedEvent, value)));
             }
         }
         
@@ -130,28 +130,28 @@ namespace GallaVan.dangan {
         /// </summary>
         public event UpdateCancelAJ1CompletedEventHandler UpdateCancelAJ1Completed {
             add {
-                this.cq = ((UpdateCancelAJ1CompletedEventHandler)(System.Delegate.Combine(this.cq, value)));
+                this.UpdateCancelAJ1CompletedEvent = ((UpdateCancelAJ1CompletedEventHandler)(System.Delegate.Combine(this.UpdateCancelAJ1CompletedEvent, value)));
             }
             remove {
-                this.cq = ((UpdateCancelAJ1CompletedEventHandler)(System.Delegate.Remove(this.cq, value)));
+                this.UpdateCancelAJ1CompletedEvent = ((UpdateCancelAJ1CompletedEventHandler)(System.Delegate.Remove(this.UpdateCancelAJ1CompletedEvent, value)));
             }
         }
         
         public event UpdateCutAJ1CompletedEventHandler UpdateCutAJ1Completed {
             add {
-                this.cr = ((UpdateCutAJ1CompletedEventHandler)(System.Delegate.Combine(this.cr, value)));
+                this.UpdateCutAJ1CompletedEvent = ((UpdateCutAJ1CompletedEventHandler)(System.Delegate.Combine(this.UpdateCutAJ1CompletedEvent, value)));
             }
             remove {
-                this.cr = ((UpdateCutAJ1CompletedEventHandler)(System.Delegate.Remove(this.cr, value)));
+                this.UpdateCutAJ1CompletedEvent = ((UpdateCutAJ1CompletedEventHandler)(System.Delegate.Remove(this.UpdateCutAJ1CompletedEvent, value)));
             }
         }
         
         public event addSubTree2CompletedEventHandler addSubTree2Completed {
             add {
-                this.cs = ((addSubTree2CompletedEventHandler)(System.Delegate.Combine(this.cs, value)));
+                this.addSubTree2CompletedEvent = ((addSubTree2CompletedEventHandler)(System.Delegate.Combine(this.addSubTree2CompletedEvent, value)));
             }
             remove {
-                this.cs = ((addSubTree2CompletedEventHandler)(System.Delegate.Remove(this.cs, value)));
+                this.addSubTree2CompletedEvent = ((addSubTree2CompletedEventHandler)(System.Delegate.Remove(this.addSubTree2CompletedEvent, value)));
             }
         }
         
@@ -161,10 +161,10 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddDataBaseInfoByDataSetCompletedEventHandler AddDataBaseInfoByDataSetCompleted {
             add {
-                this.ct = ((AddDataBaseInfoByDataSetCompletedEventHandler)(System.Delegate.Combine(this.ct, value)));
+                this.AddDataBaseInfoByDataSetCompletedEvent = ((AddDataBaseInfoByDataSetCompletedEventHandler)(System.Delegate.Combine(this.AddDataBaseInfoByDataSetCompletedEvent, value)));
             }
             remove {
-                this.ct = ((AddDataBaseInfoByDataSetCompletedEventHandler)(System.Delegate.Remove(this.ct, value)));
+                this.AddDataBaseInfoByDataSetCompletedEvent = ((AddDataBaseInfoByDataSetCompletedEventHandler)(System.Delegate.Remove(this.AddDataBaseInfoByDataSetCompletedEvent, value)));
             }
         }
         
@@ -174,82 +174,82 @@ namespace GallaVan.dangan {
         /// </summary>
         public event ReflshPlanMLTimeCompletedEventHandler ReflshPlanMLTimeCompleted {
             add {
-                this.cu = ((ReflshPlanMLTimeCompletedEventHandler)(System.Delegate.Combine(this.cu, value)));
+                this.ReflshPlanMLTimeCompletedEvent = ((ReflshPlanMLTimeCompletedEventHandler)(System.Delegate.Combine(this.ReflshPlanMLTimeCompletedEvent, value)));
             }
             remove {
-                this.cu = ((ReflshPlanMLTimeCompletedEventHandler)(System.Delegate.Remove(this.cu, value)));
+                this.ReflshPlanMLTimeCompletedEvent = ((ReflshPlanMLTimeCompletedEventHandler)(System.Delegate.Remove(this.ReflshPlanMLTimeCompletedEvent, value)));
             }
         }
         
         public event GetDistinctDataInfoSCompletedEventHandler GetDistinctDataInfoSCompleted {
             add {
-                this.cv = ((GetDistinctDataInfoSCompletedEventHandler)(System.Delegate.Combine(this.cv, value)));
+                this.GetDistinctDataInfoSCompletedEvent = ((GetDistinctDataInfoSCompletedEventHandler)(System.Delegate.Combine(this.GetDistinctDataInfoSCompletedEvent, value)));
             }
             remove {
-                this.cv = ((GetDistinctDataInfoSCompletedEventHandler)(System.Delegate.Remove(this.cv, value)));
+                this.GetDistinctDataInfoSCompletedEvent = ((GetDistinctDataInfoSCompletedEventHandler)(System.Delegate.Remove(this.GetDistinctDataInfoSCompletedEvent, value)));
             }
         }
         
         public event GetTopDataInfoCompletedEventHandler GetTopDataInfoCompleted {
             add {
-                this.cw = ((GetTopDataInfoCompletedEventHandler)(System.Delegate.Combine(this.cw, value)));
+                this.GetTopDataInfoCompletedEvent = ((GetTopDataInfoCompletedEventHandler)(System.Delegate.Combine(this.GetTopDataInfoCompletedEvent, value)));
             }
             remove {
-                this.cw = ((GetTopDataInfoCompletedEventHandler)(System.Delegate.Remove(this.cw, value)));
+                this.GetTopDataInfoCompletedEvent = ((GetTopDataInfoCompletedEventHandler)(System.Delegate.Remove(this.GetTopDataInfoCompletedEvent, value)));
             }
         }
         
         public event GetOrDataInfoCompletedEventHandler GetOrDataInfoCompleted {
             add {
-                this.cz = ((GetOrDataInfoCompletedEventHandler)(System.Delegate.Combine(this.cz, value)));
+                this.GetOrDataInfoCompletedEvent = ((GetOrDataInfoCompletedEventHandler)(System.Delegate.Combine(this.GetOrDataInfoCompletedEvent, value)));
             }
             remove {
-                this.cz = ((GetOrDataInfoCompletedEventHandler)(System.Delegate.Remove(this.cz, value)));
+                this.GetOrDataInfoCompletedEvent = ((GetOrDataInfoCompletedEventHandler)(System.Delegate.Remove(this.GetOrDataInfoCompletedEvent, value)));
             }
         }
         
         public event DelOrDataInfoCompletedEventHandler DelOrDataInfoCompleted {
             add {
-                this.da = ((DelOrDataInfoCompletedEventHandler)(System.Delegate.Combine(this.da, value)));
+                this.DelOrDataInfoCompletedEvent = ((DelOrDataInfoCompletedEventHandler)(System.Delegate.Combine(this.DelOrDataInfoCompletedEvent, value)));
             }
             remove {
-                this.da = ((DelOrDataInfoCompletedEventHandler)(System.Delegate.Remove(this.da, value)));
+                this.DelOrDataInfoCompletedEvent = ((DelOrDataInfoCompletedEventHandler)(System.Delegate.Remove(this.DelOrDataInfoCompletedEvent, value)));
             }
         }
         
         public event DelOrDataInfoSCompletedEventHandler DelOrDataInfoSCompleted {
             add {
-                this.dc = ((DelOrDataInfoSCompletedEventHandler)(System.Delegate.Combine(this.dc, value)));
+                this.DelOrDataInfoSCompletedEvent = ((DelOrDataInfoSCompletedEventHandler)(System.Delegate.Combine(this.DelOrDataInfoSCompletedEvent, value)));
             }
             remove {
-                this.dc = ((DelOrDataInfoSCompletedEventHandler)(System.Delegate.Remove(this.dc, value)));
+                this.DelOrDataInfoSCompletedEvent = ((DelOrDataInfoSCompletedEventHandler)(System.Delegate.Remove(this.DelOrDataInfoSCompletedEvent, value)));
             }
         }
         
         public event AddParameterDataInfoCompletedEventHandler AddParameterDataInfoCompleted {
             add {
-                this.dd = ((AddParameterDataInfoCompletedEventHandler)(System.Delegate.Combine(this.dd, value)));
+                this.AddParameterDataInfoCompletedEvent = ((AddParameterDataInfoCompletedEventHandler)(System.Delegate.Combine(this.AddParameterDataInfoCompletedEvent, value)));
             }
             remove {
-                this.dd = ((AddParameterDataInfoCompletedEventHandler)(System.Delegate.Remove(this.dd, value)));
+                this.AddParameterDataInfoCompletedEvent = ((AddParameterDataInfoCompletedEventHandler)(System.Delegate.Remove(this.AddParameterDataInfoCompletedEvent, value)));
             }
         }
         
         public event GetParameterDataInfoSCompletedEventHandler GetParameterDataInfoSCompleted {
             add {
-                this.de = ((GetParameterDataInfoSCompletedEventHandler)(System.Delegate.Combine(this.de, value)));
+                this.GetParameterDataInfoSCompletedEvent = ((GetParameterDataInfoSCompletedEventHandler)(System.Delegate.Combine(this.GetParameterDataInfoSCompletedEvent, value)));
             }
             remove {
-                this.de = ((GetParameterDataInfoSCompletedEventHandler)(System.Delegate.Remove(this.de, value)));
+                this.GetParameterDataInfoSCompletedEvent = ((GetParameterDataInfoSCompletedEventHandler)(System.Delegate.Remove(this.GetParameterDataInfoSCompletedEvent, value)));
             }
         }
         
         public event GetParameterDataInfoCompletedEventHandler GetParameterDataInfoCompleted {
             add {
-                this.df = ((GetParameterDataInfoCompletedEventHandler)(System.Delegate.Combine(this.df, value)));
+                this.GetParameterDataInfoCompletedEvent = ((GetParameterDataInfoCompletedEventHandler)(System.Delegate.Combine(this.GetParameterDataInfoCompletedEvent, value)));
             }
             remove {
-                this.df = ((GetParameterDataInfoCompletedEventHandler)(System.Delegate.Remove(this.df, value)));
+                this.GetParameterDataInfoCompletedEvent = ((GetParameterDataInfoCompletedEventHandler)(System.Delegate.Remove(this.GetParameterDataInfoCompletedEvent, value)));
             }
         }
         
@@ -259,10 +259,10 @@ namespace GallaVan.dangan {
         /// </summary>
         public event DelOldDLAX_DatasCompletedEventHandler DelOldDLAX_DatasCompleted {
             add {
-                this.dg = ((DelOldDLAX_DatasCompletedEventHandler)(System.Delegate.Combine(this.dg, value)));
+                this.DelOldDLAX_DatasCompletedEvent = ((DelOldDLAX_DatasCompletedEventHandler)(System.Delegate.Combine(this.DelOldDLAX_DatasCompletedEvent, value)));
             }
             remove {
-                this.dg = ((DelOldDLAX_DatasCompletedEventHandler)(System.Delegate.Remove(this.dg, value)));
+                this.DelOldDLAX_DatasCompletedEvent = ((DelOldDLAX_DatasCompletedEventHandler)(System.Delegate.Remove(this.DelOldDLAX_DatasCompletedEvent, value)));
             }
         }
         
@@ -271,28 +271,28 @@ namespace GallaVan.dangan {
         /// </summary>
         public event AddFristnodeCompletedEventHandler AddFristnodeCompleted {
             add {
-                this.dh = ((AddFristnodeCompletedEventHandler)(System.Delegate.Combine(this.dh, value)));
+                this.AddFristnodeCompletedEvent = ((AddFristnodeCompletedEventHandler)(System.Delegate.Combine(this.AddFristnodeCompletedEvent, value)));
             }
             remove {
-                this.dh = ((AddFristnodeCompletedEventHandler)(System.Delegate.Remove(this.dh, value)));
+                this.AddFristnodeCompletedEvent = ((AddFristnodeCompletedEventHandler)(System.Delegate.Remove(this.AddFristnodeCompletedEvent, value)));
             }
         }
         
         public event IsArchiveMLCompletedEventHandler IsArchiveMLCompleted {
             add {
-                this.di = ((IsArchiveMLCompletedEventHandler)(System.Delegate.Combine(this.di, value)));
+                this.IsArchiveMLCompletedEvent = ((IsArchiveMLCompletedEventHandler)(System.Delegate.Combine(this.IsArchiveMLCompletedEvent, value)));
             }
             remove {
-                this.di = ((IsArchiveMLCompletedEventHandler)(System.Delegate.Remove(this.di, value)));
+                this.IsArchiveMLCompletedEvent = ((IsArchiveMLCompletedEventHandler)(System.Delegate.Remove(this.IsArchiveMLCompletedEvent, value)));
             }
         }
         
         public event GetDWDMFatherID_TreeCompletedEventHandler GetDWDMFatherID_TreeCompleted {
             add {
-                this.dj = ((GetDWDMFatherID_TreeCompletedEventHandler)(System.Delegate.Combine(this.dj, value)));
+                this.GetDWDMFatherID_TreeCompletedEvent = ((GetDWDMFatherID_TreeCompletedEventHandler)(System.Delegate.Combine(this.GetDWDMFatherID_TreeCompletedEvent, value)));
             }
             remove {
-                this.dj = ((GetDWDMFatherID_TreeCompletedEventHandler)(System.Delegate.Remove(this.dj, value)));
+                this.GetDWDMFatherID_TreeCompletedEvent = ((GetDWDMFatherID_TreeCompletedEventHandler)(System.Delegate.Remove(this.GetDWDMFatherID_TreeCompletedEvent, value)));
             }
         }
         
@@ -302,10 +302,10 @@ namespace GallaVan.dangan {
         /// </summary>
         public event DelPlanAllNode_GCCompletedEventHandler DelPlanAllNode_GCCompleted {
             add {
-                this.dk = ((DelPlanAllNode_GCCompletedEventHandler)(System.Delegate.Combine(this.dk, value)));
+                this.DelPlanAllNode_GCCompletedEvent = ((DelPlanAllNode_GCCompletedEventHandler)(System.Delegate.Combine(this.DelPlanAllNode_GCCompletedEvent, value)));
             }
             remove {
-                this.dk = ((DelPlanAllNode_GCCompletedEventHandler)(System.Delegate.Remove(this.dk, value)));
+                this.DelPlanAllNode_GCCompletedEvent = ((DelPlanAllNode_GCCompletedEventHandler)(System.Delegate.Remove(this.DelPlanAllNode_GCCompletedEvent, value)));
             }
         }
     }

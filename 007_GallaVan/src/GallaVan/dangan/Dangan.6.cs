@@ -12,10 +12,10 @@ namespace GallaVan.dangan
 		{
 			// Each accessor pair combines into or removes from its own delegate field, so raising
 			// one completion event never reaches handlers of another.
-			add { fv += value; }
+			add { SetHandOutPictureInfoCompletedEvent += value; }
 			// Removing a handler that was never added leaves the field unchanged; if it was added
 			// twice, only the last copy is removed.
-			remove { fv -= value; }
+			remove { SetHandOutPictureInfoCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
@@ -23,36 +23,36 @@ namespace GallaVan.dangan
 		{
 			// Adding the same handler twice makes it run twice per completion, so forms that
 			// subscribe on every load should unsubscribe first.
-			add { fw += value; }
-			remove { fw -= value; }
+			add { UpdateDataInfo_CodingCompletedEvent += value; }
+			remove { UpdateDataInfo_CodingCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event UpdateDataInfo_PlanTimeCompletedEventHandler UpdateDataInfo_PlanTimeCompleted
 		{
-			add { fx += value; }
-			remove { fx -= value; }
+			add { UpdateDataInfo_PlanTimeCompletedEvent += value; }
+			remove { UpdateDataInfo_PlanTimeCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event UpdatePlanMLSernumCompletedEventHandler UpdatePlanMLSernumCompleted
 		{
-			add { fy += value; }
-			remove { fy -= value; }
+			add { UpdatePlanMLSernumCompletedEvent += value; }
+			remove { UpdatePlanMLSernumCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event UpdateArchiveTreeCompletedEventHandler UpdateArchiveTreeCompleted
 		{
-			add { fz += value; }
-			remove { fz -= value; }
+			add { UpdateArchiveTreeCompletedEvent += value; }
+			remove { UpdateArchiveTreeCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event UpdatePlanMLDataInfoCompletedEventHandler UpdatePlanMLDataInfoCompleted
 		{
-			add { ga += value; }
-			remove { ga -= value; }
+			add { UpdatePlanMLDataInfoCompletedEvent += value; }
+			remove { UpdatePlanMLDataInfoCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
@@ -60,121 +60,121 @@ namespace GallaVan.dangan
 		{
 			// The accessors take no lock, and += and -= on a delegate field are not atomic, so
 			// subscribe and unsubscribe from one thread, usually the UI thread.
-			add { gb += value; }
-			remove { gb -= value; }
+			add { RunSqlCompletedEvent += value; }
+			remove { RunSqlCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetFieldCompletedEventHandler GetFieldCompleted
 		{
 			// The field becomes null again once its last handler is removed.
-			add { gd += value; }
-			remove { gd -= value; }
+			add { GetFieldCompletedEvent += value; }
+			remove { GetFieldCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetSearchDataCompletedEventHandler GetSearchDataCompleted
 		{
-			add { ge += value; }
-			remove { ge -= value; }
+			add { GetSearchDataCompletedEvent += value; }
+			remove { GetSearchDataCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetPlanPutOutNumCompletedEventHandler GetPlanPutOutNumCompleted
 		{
-			add { gf += value; }
-			remove { gf -= value; }
+			add { GetPlanPutOutNumCompletedEvent += value; }
+			remove { GetPlanPutOutNumCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetPutOutNumCompletedEventHandler GetPutOutNumCompleted
 		{
-			add { gg += value; }
-			remove { gg -= value; }
+			add { GetPutOutNumCompletedEvent += value; }
+			remove { GetPutOutNumCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event InsertVerCompletedEventHandler InsertVerCompleted
 		{
-			add { gh += value; }
-			remove { gh -= value; }
+			add { InsertVerCompletedEvent += value; }
+			remove { InsertVerCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetDataInfoBlurSCompletedEventHandler GetDataInfoBlurSCompleted
 		{
-			add { gi += value; }
-			remove { gi -= value; }
+			add { GetDataInfoBlurSCompletedEvent += value; }
+			remove { GetDataInfoBlurSCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetDataInfoBlurCompletedEventHandler GetDataInfoBlurCompleted
 		{
-			add { gj += value; }
-			remove { gj -= value; }
+			add { GetDataInfoBlurCompletedEvent += value; }
+			remove { GetDataInfoBlurCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event Update_CBCPDA_ML_FMInfo2CompletedEventHandler Update_CBCPDA_ML_FMInfo2Completed
 		{
-			add { gk += value; }
-			remove { gk -= value; }
+			add { Update_CBCPDA_ML_FMInfo2CompletedEvent += value; }
+			remove { Update_CBCPDA_ML_FMInfo2CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event AddNodeDalx_TZ2CompletedEventHandler AddNodeDalx_TZ2Completed
 		{
-			add { gl += value; }
-			remove { gl -= value; }
+			add { AddNodeDalx_TZ2CompletedEvent += value; }
+			remove { AddNodeDalx_TZ2CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event Insertjuannml2CompletedEventHandler Insertjuannml2Completed
 		{
-			add { gm += value; }
-			remove { gm -= value; }
+			add { Insertjuannml2CompletedEvent += value; }
+			remove { Insertjuannml2CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event AddTZml1CompletedEventHandler AddTZml1Completed
 		{
-			add { gn += value; }
-			remove { gn -= value; }
+			add { AddTZml1CompletedEvent += value; }
+			remove { AddTZml1CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event UpdateJNMLforJNNumberCompletedEventHandler UpdateJNMLforJNNumberCompleted
 		{
-			add { go += value; }
-			remove { go -= value; }
+			add { UpdateJNMLforJNNumberCompletedEvent += value; }
+			remove { UpdateJNMLforJNNumberCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event Insertjuannm2CompletedEventHandler Insertjuannm2Completed
 		{
-			add { gp += value; }
-			remove { gp -= value; }
+			add { Insertjuannm2CompletedEvent += value; }
+			remove { Insertjuannm2CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event Addanjuan_Tree1CompletedEventHandler Addanjuan_Tree1Completed
 		{
-			add { gq += value; }
-			remove { gq -= value; }
+			add { Addanjuan_Tree1CompletedEvent += value; }
+			remove { Addanjuan_Tree1CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event AddTZml2CompletedEventHandler AddTZml2Completed
 		{
-			add { gr += value; }
-			remove { gr -= value; }
+			add { AddTZml2CompletedEvent += value; }
+			remove { AddTZml2CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event InsertTZml2CompletedEventHandler InsertTZml2Completed
 		{
-			add { gs += value; }
-			remove { gs -= value; }
+			add { InsertTZml2CompletedEvent += value; }
+			remove { InsertTZml2CompletedEvent -= value; }
 		}
 
 		/// <remarks/>
@@ -182,22 +182,22 @@ namespace GallaVan.dangan
 		{
 			// The barcode events each have their own field, so a handler on
 			// GetDALXByBarcodeCompleted is not told when GetDALXByBarcodeAllCompleted finishes.
-			add { gt += value; }
-			remove { gt -= value; }
+			add { GetDALXByBarcodeCompletedEvent += value; }
+			remove { GetDALXByBarcodeCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event GetDALXByBarcodeAllCompletedEventHandler GetDALXByBarcodeAllCompleted
 		{
-			add { gu += value; }
-			remove { gu -= value; }
+			add { GetDALXByBarcodeAllCompletedEvent += value; }
+			remove { GetDALXByBarcodeAllCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
 		public event IsHasBarcodeCompletedEventHandler IsHasBarcodeCompleted
 		{
-			add { gv += value; }
-			remove { gv -= value; }
+			add { IsHasBarcodeCompletedEvent += value; }
+			remove { IsHasBarcodeCompletedEvent -= value; }
 		}
 
 		/// <remarks/>
@@ -205,8 +205,8 @@ namespace GallaVan.dangan
 		{
 			// SearchDALXByBarcodeAllCompleted has its own field too, separate from
 			// GetDALXByBarcodeAllCompleted despite the similar name.
-			add { gw += value; }
-			remove { gw -= value; }
+			add { SearchDALXByBarcodeAllCompletedEvent += value; }
+			remove { SearchDALXByBarcodeAllCompletedEvent -= value; }
 		}
 	}
 }

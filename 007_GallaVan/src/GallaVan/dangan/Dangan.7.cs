@@ -20,594 +20,594 @@ namespace GallaVan.dangan {
         /// <remarks/>
         public event InsertABCompletedEventHandler InsertABCompleted {
             add {
-                InsertABCompletedEventHandler inverted = gx;
+                InsertABCompletedEventHandler current = InsertABCompletedEvent;
                 InsertABCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref gx, ((InsertABCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref InsertABCompletedEvent, ((InsertABCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                InsertABCompletedEventHandler inverted = gx;
+                InsertABCompletedEventHandler current = InsertABCompletedEvent;
                 InsertABCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref gx, ((InsertABCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref InsertABCompletedEvent, ((InsertABCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetSetArchivePopemCompletedEventHandler GetSetArchivePopemCompleted {
             add {
-                GetSetArchivePopemCompletedEventHandler inverted = gy;
+                GetSetArchivePopemCompletedEventHandler current = GetSetArchivePopemCompletedEvent;
                 GetSetArchivePopemCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref gy, ((GetSetArchivePopemCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSetArchivePopemCompletedEvent, ((GetSetArchivePopemCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetSetArchivePopemCompletedEventHandler inverted = gy;
+                GetSetArchivePopemCompletedEventHandler current = GetSetArchivePopemCompletedEvent;
                 GetSetArchivePopemCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref gy, ((GetSetArchivePopemCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSetArchivePopemCompletedEvent, ((GetSetArchivePopemCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetAllTreeSetArchivePopemCompletedEventHandler GetAllTreeSetArchivePopemCompleted {
             add {
-                GetAllTreeSetArchivePopemCompletedEventHandler inverted = gz;
+                GetAllTreeSetArchivePopemCompletedEventHandler current = GetAllTreeSetArchivePopemCompletedEvent;
                 GetAllTreeSetArchivePopemCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref gz, ((GetAllTreeSetArchivePopemCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllTreeSetArchivePopemCompletedEvent, ((GetAllTreeSetArchivePopemCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetAllTreeSetArchivePopemCompletedEventHandler inverted = gz;
+                GetAllTreeSetArchivePopemCompletedEventHandler current = GetAllTreeSetArchivePopemCompletedEvent;
                 GetAllTreeSetArchivePopemCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref gz, ((GetAllTreeSetArchivePopemCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllTreeSetArchivePopemCompletedEvent, ((GetAllTreeSetArchivePopemCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetAllMLSetArchivePopemCompletedEventHandler GetAllMLSetArchivePopemCompleted {
             add {
-                GetAllMLSetArchivePopemCompletedEventHandler inverted = ha;
+                GetAllMLSetArchivePopemCompletedEventHandler current = GetAllMLSetArchivePopemCompletedEvent;
                 GetAllMLSetArchivePopemCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref ha, ((GetAllMLSetArchivePopemCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllMLSetArchivePopemCompletedEvent, ((GetAllMLSetArchivePopemCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetAllMLSetArchivePopemCompletedEventHandler inverted = ha;
+                GetAllMLSetArchivePopemCompletedEventHandler current = GetAllMLSetArchivePopemCompletedEvent;
                 GetAllMLSetArchivePopemCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref ha, ((GetAllMLSetArchivePopemCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetAllMLSetArchivePopemCompletedEvent, ((GetAllMLSetArchivePopemCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Cancel_JY3CompletedEventHandler Cancel_JY3Completed {
             add {
-                Cancel_JY3CompletedEventHandler inverted = hb;
+                Cancel_JY3CompletedEventHandler current = Cancel_JY3CompletedEvent;
                 Cancel_JY3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hb, ((Cancel_JY3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Cancel_JY3CompletedEvent, ((Cancel_JY3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Cancel_JY3CompletedEventHandler inverted = hb;
+                Cancel_JY3CompletedEventHandler current = Cancel_JY3CompletedEvent;
                 Cancel_JY3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hb, ((Cancel_JY3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Cancel_JY3CompletedEvent, ((Cancel_JY3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
 
         /// <remarks/>
         public event Get_RepeatNumber1CompletedEventHandler Get_RepeatNumber1Completed {
             add {
-                Get_RepeatNumber1CompletedEventHandler inverted = hc;
+                Get_RepeatNumber1CompletedEventHandler current = Get_RepeatNumber1CompletedEvent;
                 Get_RepeatNumber1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hc, ((Get_RepeatNumber1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Get_RepeatNumber1CompletedEvent, ((Get_RepeatNumber1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Get_RepeatNumber1CompletedEventHandler inverted = hc;
+                Get_RepeatNumber1CompletedEventHandler current = Get_RepeatNumber1CompletedEvent;
                 Get_RepeatNumber1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hc, ((Get_RepeatNumber1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Get_RepeatNumber1CompletedEvent, ((Get_RepeatNumber1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_EditJY_Linkage1CompletedEventHandler Update_EditJY_Linkage1Completed {
             add {
-                Update_EditJY_Linkage1CompletedEventHandler inverted = hd;
+                Update_EditJY_Linkage1CompletedEventHandler current = Update_EditJY_Linkage1CompletedEvent;
                 Update_EditJY_Linkage1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hd, ((Update_EditJY_Linkage1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_EditJY_Linkage1CompletedEvent, ((Update_EditJY_Linkage1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_EditJY_Linkage1CompletedEventHandler inverted = hd;
+                Update_EditJY_Linkage1CompletedEventHandler current = Update_EditJY_Linkage1CompletedEvent;
                 Update_EditJY_Linkage1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hd, ((Update_EditJY_Linkage1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_EditJY_Linkage1CompletedEvent, ((Update_EditJY_Linkage1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_EditJY_LinkageAll2CompletedEventHandler Update_EditJY_LinkageAll2Completed {
             add {
-                Update_EditJY_LinkageAll2CompletedEventHandler inverted = he;
+                Update_EditJY_LinkageAll2CompletedEventHandler current = Update_EditJY_LinkageAll2CompletedEvent;
                 Update_EditJY_LinkageAll2CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref he, ((Update_EditJY_LinkageAll2CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_EditJY_LinkageAll2CompletedEvent, ((Update_EditJY_LinkageAll2CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_EditJY_LinkageAll2CompletedEventHandler inverted = he;
+                Update_EditJY_LinkageAll2CompletedEventHandler current = Update_EditJY_LinkageAll2CompletedEvent;
                 Update_EditJY_LinkageAll2CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref he, ((Update_EditJY_LinkageAll2CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_EditJY_LinkageAll2CompletedEvent, ((Update_EditJY_LinkageAll2CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_OneMLJY3CompletedEventHandler Update_OneMLJY3Completed {
             add {
-                Update_OneMLJY3CompletedEventHandler inverted = hf;
+                Update_OneMLJY3CompletedEventHandler current = Update_OneMLJY3CompletedEvent;
                 Update_OneMLJY3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hf, ((Update_OneMLJY3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_OneMLJY3CompletedEvent, ((Update_OneMLJY3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_OneMLJY3CompletedEventHandler inverted = hf;
+                Update_OneMLJY3CompletedEventHandler current = Update_OneMLJY3CompletedEvent;
                 Update_OneMLJY3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hf, ((Update_OneMLJY3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_OneMLJY3CompletedEvent, ((Update_OneMLJY3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_OneMLJY_DALXCompletedEventHandler Update_OneMLJY_DALXCompleted {
             add {
-                Update_OneMLJY_DALXCompletedEventHandler inverted = hg;
+                Update_OneMLJY_DALXCompletedEventHandler current = Update_OneMLJY_DALXCompletedEvent;
                 Update_OneMLJY_DALXCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hg, ((Update_OneMLJY_DALXCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_OneMLJY_DALXCompletedEvent, ((Update_OneMLJY_DALXCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_OneMLJY_DALXCompletedEventHandler inverted = hg;
+                Update_OneMLJY_DALXCompletedEventHandler current = Update_OneMLJY_DALXCompletedEvent;
                 Update_OneMLJY_DALXCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hg, ((Update_OneMLJY_DALXCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_OneMLJY_DALXCompletedEvent, ((Update_OneMLJY_DALXCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Updatetableml1CompletedEventHandler Updatetableml1Completed {
             add {
-                Updatetableml1CompletedEventHandler inverted = hh;
+                Updatetableml1CompletedEventHandler current = Updatetableml1CompletedEvent;
                 Updatetableml1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hh, ((Updatetableml1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Updatetableml1CompletedEvent, ((Updatetableml1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Updatetableml1CompletedEventHandler inverted = hh;
+                Updatetableml1CompletedEventHandler current = Updatetableml1CompletedEvent;
                 Updatetableml1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hh, ((Updatetableml1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Updatetableml1CompletedEvent, ((Updatetableml1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_ML_MainJY1CompletedEventHandler Update_ML_MainJY1Completed {
             add {
-                Update_ML_MainJY1CompletedEventHandler inverted = hi;
+                Update_ML_MainJY1CompletedEventHandler current = Update_ML_MainJY1CompletedEvent;
                 Update_ML_MainJY1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hi, ((Update_ML_MainJY1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_ML_MainJY1CompletedEvent, ((Update_ML_MainJY1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_ML_MainJY1CompletedEventHandler inverted = hi;
+                Update_ML_MainJY1CompletedEventHandler current = Update_ML_MainJY1CompletedEvent;
                 Update_ML_MainJY1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hi, ((Update_ML_MainJY1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_ML_MainJY1CompletedEvent, ((Update_ML_MainJY1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_MLJY3CompletedEventHandler Update_MLJY3Completed {
             add {
-                Update_MLJY3CompletedEventHandler inverted = hj;
+                Update_MLJY3CompletedEventHandler current = Update_MLJY3CompletedEvent;
                 Update_MLJY3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hj, ((Update_MLJY3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_MLJY3CompletedEvent, ((Update_MLJY3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_MLJY3CompletedEventHandler inverted = hj;
+                Update_MLJY3CompletedEventHandler current = Update_MLJY3CompletedEvent;
                 Update_MLJY3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hj, ((Update_MLJY3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_MLJY3CompletedEvent, ((Update_MLJY3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_MLJY_DALXCompletedEventHandler Update_MLJY_DALXCompleted {
             add {
-                Update_MLJY_DALXCompletedEventHandler inverted = hk;
+                Update_MLJY_DALXCompletedEventHandler current = Update_MLJY_DALXCompletedEvent;
                 Update_MLJY_DALXCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hk, ((Update_MLJY_DALXCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_MLJY_DALXCompletedEvent, ((Update_MLJY_DALXCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_MLJY_DALXCompletedEventHandler inverted = hk;
+                Update_MLJY_DALXCompletedEventHandler current = Update_MLJY_DALXCompletedEvent;
                 Update_MLJY_DALXCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hk, ((Update_MLJY_DALXCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_MLJY_DALXCompletedEvent, ((Update_MLJY_DALXCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event Update_TMLJY_AJ3CompletedEventHandler Update_TMLJY_AJ3Completed {
             add {
-                Update_TMLJY_AJ3CompletedEventHandler inverted = hl;
+                Update_TMLJY_AJ3CompletedEventHandler current = Update_TMLJY_AJ3CompletedEvent;
                 Update_TMLJY_AJ3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hl, ((Update_TMLJY_AJ3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_TMLJY_AJ3CompletedEvent, ((Update_TMLJY_AJ3CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                Update_TMLJY_AJ3CompletedEventHandler inverted = hl;
+                Update_TMLJY_AJ3CompletedEventHandler current = Update_TMLJY_AJ3CompletedEvent;
                 Update_TMLJY_AJ3CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hl, ((Update_TMLJY_AJ3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref Update_TMLJY_AJ3CompletedEvent, ((Update_TMLJY_AJ3CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
 
         /// <remarks/>
         public event AddNodeDalx_TZ1CompletedEventHandler AddNodeDalx_TZ1Completed {
             add {
-                AddNodeDalx_TZ1CompletedEventHandler inverted = hm;
+                AddNodeDalx_TZ1CompletedEventHandler current = AddNodeDalx_TZ1CompletedEvent;
                 AddNodeDalx_TZ1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hm, ((AddNodeDalx_TZ1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref AddNodeDalx_TZ1CompletedEvent, ((AddNodeDalx_TZ1CompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                AddNodeDalx_TZ1CompletedEventHandler inverted = hm;
+                AddNodeDalx_TZ1CompletedEventHandler current = AddNodeDalx_TZ1CompletedEvent;
                 AddNodeDalx_TZ1CompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hm, ((AddNodeDalx_TZ1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref AddNodeDalx_TZ1CompletedEvent, ((AddNodeDalx_TZ1CompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event UpdatePasteAJCompletedEventHandler UpdatePasteAJCompleted {
             add {
-                UpdatePasteAJCompletedEventHandler inverted = hn;
+                UpdatePasteAJCompletedEventHandler current = UpdatePasteAJCompletedEvent;
                 UpdatePasteAJCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hn, ((UpdatePasteAJCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdatePasteAJCompletedEvent, ((UpdatePasteAJCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                UpdatePasteAJCompletedEventHandler inverted = hn;
+                UpdatePasteAJCompletedEventHandler current = UpdatePasteAJCompletedEvent;
                 UpdatePasteAJCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hn, ((UpdatePasteAJCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdatePasteAJCompletedEvent, ((UpdatePasteAJCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event UpdatePasteJNCompletedEventHandler UpdatePasteJNCompleted {
             add {
-                UpdatePasteJNCompletedEventHandler inverted = ho;
+                UpdatePasteJNCompletedEventHandler current = UpdatePasteJNCompletedEvent;
                 UpdatePasteJNCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref ho, ((UpdatePasteJNCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdatePasteJNCompletedEvent, ((UpdatePasteJNCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                UpdatePasteJNCompletedEventHandler inverted = ho;
+                UpdatePasteJNCompletedEventHandler current = UpdatePasteJNCompletedEvent;
                 UpdatePasteJNCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref ho, ((UpdatePasteJNCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref UpdatePasteJNCompletedEvent, ((UpdatePasteJNCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
 
         /// <remarks/>
         public event CancelAJCompletedEventHandler CancelAJCompleted {
             add {
-                CancelAJCompletedEventHandler inverted = hp;
+                CancelAJCompletedEventHandler current = CancelAJCompletedEvent;
                 CancelAJCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hp, ((CancelAJCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref CancelAJCompletedEvent, ((CancelAJCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                CancelAJCompletedEventHandler inverted = hp;
+                CancelAJCompletedEventHandler current = CancelAJCompletedEvent;
                 CancelAJCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hp, ((CancelAJCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref CancelAJCompletedEvent, ((CancelAJCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetCodingInfoCompletedEventHandler GetCodingInfoCompleted {
             add {
-                GetCodingInfoCompletedEventHandler inverted = hq;
+                GetCodingInfoCompletedEventHandler current = GetCodingInfoCompletedEvent;
                 GetCodingInfoCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hq, ((GetCodingInfoCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetCodingInfoCompletedEvent, ((GetCodingInfoCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetCodingInfoCompletedEventHandler inverted = hq;
+                GetCodingInfoCompletedEventHandler current = GetCodingInfoCompletedEvent;
                 GetCodingInfoCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hq, ((GetCodingInfoCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetCodingInfoCompletedEvent, ((GetCodingInfoCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetSetDoc_ArchiveCompletedEventHandler GetSetDoc_ArchiveCompleted {
             add {
-                GetSetDoc_ArchiveCompletedEventHandler inverted = hr;
+                GetSetDoc_ArchiveCompletedEventHandler current = GetSetDoc_ArchiveCompletedEvent;
                 GetSetDoc_ArchiveCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hr, ((GetSetDoc_ArchiveCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSetDoc_ArchiveCompletedEvent, ((GetSetDoc_ArchiveCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetSetDoc_ArchiveCompletedEventHandler inverted = hr;
+                GetSetDoc_ArchiveCompletedEventHandler current = GetSetDoc_ArchiveCompletedEvent;
                 GetSetDoc_ArchiveCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hr, ((GetSetDoc_ArchiveCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSetDoc_ArchiveCompletedEvent, ((GetSetDoc_ArchiveCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetSetDoc_ArchiveDocCompletedEventHandler GetSetDoc_ArchiveDocCompleted {
             add {
-                GetSetDoc_ArchiveDocCompletedEventHandler inverted = hs;
+                GetSetDoc_ArchiveDocCompletedEventHandler current = GetSetDoc_ArchiveDocCompletedEvent;
                 GetSetDoc_ArchiveDocCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hs, ((GetSetDoc_ArchiveDocCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSetDoc_ArchiveDocCompletedEvent, ((GetSetDoc_ArchiveDocCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetSetDoc_ArchiveDocCompletedEventHandler inverted = hs;
+                GetSetDoc_ArchiveDocCompletedEventHandler current = GetSetDoc_ArchiveDocCompletedEvent;
                 GetSetDoc_ArchiveDocCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hs, ((GetSetDoc_ArchiveDocCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetSetDoc_ArchiveDocCompletedEvent, ((GetSetDoc_ArchiveDocCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetgcToxmCompletedEventHandler GetgcToxmCompleted {
             add {
-                GetgcToxmCompletedEventHandler inverted = ht;
+                GetgcToxmCompletedEventHandler current = GetgcToxmCompletedEvent;
                 GetgcToxmCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref ht, ((GetgcToxmCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetgcToxmCompletedEvent, ((GetgcToxmCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetgcToxmCompletedEventHandler inverted = ht;
+                GetgcToxmCompletedEventHandler current = GetgcToxmCompletedEvent;
                 GetgcToxmCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref ht, ((GetgcToxmCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetgcToxmCompletedEvent, ((GetgcToxmCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetxmTogcCompletedEventHandler GetxmTogcCompleted {
             add {
-                GetxmTogcCompletedEventHandler inverted = hu;
+                GetxmTogcCompletedEventHandler current = GetxmTogcCompletedEvent;
                 GetxmTogcCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hu, ((GetxmTogcCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetxmTogcCompletedEvent, ((GetxmTogcCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetxmTogcCompletedEventHandler inverted = hu;
+                GetxmTogcCompletedEventHandler current = GetxmTogcCompletedEvent;
                 GetxmTogcCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hu, ((GetxmTogcCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetxmTogcCompletedEvent, ((GetxmTogcCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetDADataSetCompletedEventHandler GetDADataSetCompleted {
             add {
-                GetDADataSetCompletedEventHandler inverted = hv;
+                GetDADataSetCompletedEventHandler current = GetDADataSetCompletedEvent;
                 GetDADataSetCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hv, ((GetDADataSetCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetDADataSetCompletedEvent, ((GetDADataSetCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetDADataSetCompletedEventHandler inverted = hv;
+                GetDADataSetCompletedEventHandler current = GetDADataSetCompletedEvent;
                 GetDADataSetCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hv, ((GetDADataSetCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetDADataSetCompletedEvent, ((GetDADataSetCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event GetDATHCompletedEventHandler GetDATHCompleted {
             add {
-                GetDATHCompletedEventHandler inverted = hw;
+                GetDATHCompletedEventHandler current = GetDATHCompletedEvent;
                 GetDATHCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hw, ((GetDATHCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetDATHCompletedEvent, ((GetDATHCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                GetDATHCompletedEventHandler inverted = hw;
+                GetDATHCompletedEventHandler current = GetDATHCompletedEvent;
                 GetDATHCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hw, ((GetDATHCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref GetDATHCompletedEvent, ((GetDATHCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
         
         /// <remarks/>
         public event AddxmTogcCompletedEventHandler AddxmTogcCompleted {
             add {
-                AddxmTogcCompletedEventHandler inverted = hx;
+                AddxmTogcCompletedEventHandler current = AddxmTogcCompletedEvent;
                 AddxmTogcCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hx, ((AddxmTogcCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref AddxmTogcCompletedEvent, ((AddxmTogcCompletedEventHandler)(System.Delegate.Combine(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
             remove {
-                AddxmTogcCompletedEventHandler inverted = hx;
+                AddxmTogcCompletedEventHandler current = AddxmTogcCompletedEvent;
                 AddxmTogcCompletedEventHandler comparand;
                 do {
-                    comparand = inverted;
-                    inverted = System.Threading.Interlocked.CompareExchange(ref hx, ((AddxmTogcCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
+                    comparand = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref AddxmTogcCompletedEvent, ((AddxmTogcCompletedEventHandler)(System.Delegate.Remove(comparand, value))), comparand);
                 }
-                while (((object)(inverted) != (object)(comparand)));
+                while (((object)(current) != (object)(comparand)));
             }
         }
     }

@@ -36,128 +36,128 @@ namespace GallaVan.dangan {
         }
         
         public event DelAllDataInfoOrUpdataSernumSCompletedEventHandler DelAllDataInfoOrUpdataSernumSCompleted {
-            add { CombineHandler(ref jc, value); }
-            remove { RemoveHandlerFrom(ref jc, value); }
+            add { CombineHandler(ref DelAllDataInfoOrUpdataSernumSCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref DelAllDataInfoOrUpdataSernumSCompletedEvent, value); }
         }
         
         public event DelDataInfoOrUpdataSernumSCompletedEventHandler DelDataInfoOrUpdataSernumSCompleted {
-            add { CombineHandler(ref jd, value); }
-            remove { RemoveHandlerFrom(ref jd, value); }
+            add { CombineHandler(ref DelDataInfoOrUpdataSernumSCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref DelDataInfoOrUpdataSernumSCompletedEvent, value); }
         }
         
         public event DelDataInfoOrUpdataSernumCompletedEventHandler DelDataInfoOrUpdataSernumCompleted {
-            add { CombineHandler(ref je, value); }
-            remove { RemoveHandlerFrom(ref je, value); }
+            add { CombineHandler(ref DelDataInfoOrUpdataSernumCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref DelDataInfoOrUpdataSernumCompletedEvent, value); }
         }
         
         public event InsertDataInfoOrUpdataSernumSCompletedEventHandler InsertDataInfoOrUpdataSernumSCompleted {
-            add { CombineHandler(ref jf, value); }
-            remove { RemoveHandlerFrom(ref jf, value); }
+            add { CombineHandler(ref InsertDataInfoOrUpdataSernumSCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref InsertDataInfoOrUpdataSernumSCompletedEvent, value); }
         }
         
         public event InsertDataInfoOrUpdataSernumCompletedEventHandler InsertDataInfoOrUpdataSernumCompleted {
-            add { CombineHandler(ref jg, value); }
-            remove { RemoveHandlerFrom(ref jg, value); }
+            add { CombineHandler(ref InsertDataInfoOrUpdataSernumCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref InsertDataInfoOrUpdataSernumCompletedEvent, value); }
         }
         
         public event GetMaxCatpinCompletedEventHandler GetMaxCatpinCompleted {
-            add { CombineHandler(ref jh, value); }
-            remove { RemoveHandlerFrom(ref jh, value); }
+            add { CombineHandler(ref GetMaxCatpinCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetMaxCatpinCompletedEvent, value); }
         }
         
         public event GetAllProCompletedEventHandler GetAllProCompleted {
-            add { CombineHandler(ref ji, value); }
-            remove { RemoveHandlerFrom(ref ji, value); }
+            add { CombineHandler(ref GetAllProCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetAllProCompletedEvent, value); }
         }
         
         public event AddDataBaseInfoCompletedEventHandler AddDataBaseInfoCompleted {
-            add { CombineHandler(ref jj, value); }
-            remove { RemoveHandlerFrom(ref jj, value); }
+            add { CombineHandler(ref AddDataBaseInfoCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref AddDataBaseInfoCompletedEvent, value); }
         }
         
         public event AddPreNode_PlanCompletedEventHandler AddPreNode_PlanCompleted {
-            add { CombineHandler(ref jk, value); }
-            remove { RemoveHandlerFrom(ref jk, value); }
+            add { CombineHandler(ref AddPreNode_PlanCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref AddPreNode_PlanCompletedEvent, value); }
         }
         
         public event AddNextNode_PlanCompletedEventHandler AddNextNode_PlanCompleted {
-            add { CombineHandler(ref jl, value); }
-            remove { RemoveHandlerFrom(ref jl, value); }
+            add { CombineHandler(ref AddNextNode_PlanCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref AddNextNode_PlanCompletedEvent, value); }
         }
         
         public event AddNode_PlanCompletedEventHandler AddNode_PlanCompleted {
-            add { CombineHandler(ref jm, value); }
-            remove { RemoveHandlerFrom(ref jm, value); }
+            add { CombineHandler(ref AddNode_PlanCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref AddNode_PlanCompletedEvent, value); }
         }
         
         public event GetChangeSheetWhysCompletedEventHandler GetChangeSheetWhysCompleted {
-            add { CombineHandler(ref jn, value); }
-            remove { RemoveHandlerFrom(ref jn, value); }
+            add { CombineHandler(ref GetChangeSheetWhysCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetChangeSheetWhysCompletedEvent, value); }
         }
         
         public event UpdatePlan_ML_PlanTimeCompletedEventHandler UpdatePlan_ML_PlanTimeCompleted {
-            add { CombineHandler(ref jo, value); }
-            remove { RemoveHandlerFrom(ref jo, value); }
+            add { CombineHandler(ref UpdatePlan_ML_PlanTimeCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdatePlan_ML_PlanTimeCompletedEvent, value); }
         }
         
         public event UpdatePlan_ML_DataCompletedEventHandler UpdatePlan_ML_DataCompleted {
-            add { CombineHandler(ref jp, value); }
-            remove { RemoveHandlerFrom(ref jp, value); }
+            add { CombineHandler(ref UpdatePlan_ML_DataCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdatePlan_ML_DataCompletedEvent, value); }
         }
         
         public event UpdatePlan_ML_DataSCompletedEventHandler UpdatePlan_ML_DataSCompleted {
-            add { CombineHandler(ref jq, value); }
-            remove { RemoveHandlerFrom(ref jq, value); }
+            add { CombineHandler(ref UpdatePlan_ML_DataSCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdatePlan_ML_DataSCompletedEvent, value); }
         }
         
         public event UpdateML_SerNumCompletedEventHandler UpdateML_SerNumCompleted {
-            add { CombineHandler(ref jr, value); }
-            remove { RemoveHandlerFrom(ref jr, value); }
+            add { CombineHandler(ref UpdateML_SerNumCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdateML_SerNumCompletedEvent, value); }
         }
         
         public event GetPlanAllDepartmentCompletedEventHandler GetPlanAllDepartmentCompleted {
-            add { CombineHandler(ref js, value); }
-            remove { RemoveHandlerFrom(ref js, value); }
+            add { CombineHandler(ref GetPlanAllDepartmentCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetPlanAllDepartmentCompletedEvent, value); }
         }
         
         public event UpdatePlanSelectCompletedEventHandler UpdatePlanSelectCompleted {
-            add { CombineHandler(ref jt, value); }
-            remove { RemoveHandlerFrom(ref jt, value); }
+            add { CombineHandler(ref UpdatePlanSelectCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdatePlanSelectCompletedEvent, value); }
         }
         
         public event GetINDataInfoCompletedEventHandler GetINDataInfoCompleted {
-            add { CombineHandler(ref ju, value); }
-            remove { RemoveHandlerFrom(ref ju, value); }
+            add { CombineHandler(ref GetINDataInfoCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetINDataInfoCompletedEvent, value); }
         }
         
         public event GetAllProSameDataInfoCompletedEventHandler GetAllProSameDataInfoCompleted {
-            add { CombineHandler(ref jv, value); }
-            remove { RemoveHandlerFrom(ref jv, value); }
+            add { CombineHandler(ref GetAllProSameDataInfoCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetAllProSameDataInfoCompletedEvent, value); }
         }
         
         public event UpdatePlanTreeCompletedEventHandler UpdatePlanTreeCompleted {
-            add { CombineHandler(ref jw, value); }
-            remove { RemoveHandlerFrom(ref jw, value); }
+            add { CombineHandler(ref UpdatePlanTreeCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdatePlanTreeCompletedEvent, value); }
         }
         
         public event GetPlan_WorkFlowAllRoleCompletedEventHandler GetPlan_WorkFlowAllRoleCompleted {
-            add { CombineHandler(ref jx, value); }
-            remove { RemoveHandlerFrom(ref jx, value); }
+            add { CombineHandler(ref GetPlan_WorkFlowAllRoleCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref GetPlan_WorkFlowAllRoleCompletedEvent, value); }
         }
         
         public event Del_WorkFlowDesignWorkFlow_Name1CompletedEventHandler Del_WorkFlowDesignWorkFlow_Name1Completed {
-            add { CombineHandler(ref jy, value); }
-            remove { RemoveHandlerFrom(ref jy, value); }
+            add { CombineHandler(ref Del_WorkFlowDesignWorkFlow_Name1CompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref Del_WorkFlowDesignWorkFlow_Name1CompletedEvent, value); }
         }
         
         public event SearchDalx_ML_NUM_MaxVer2CompletedEventHandler SearchDalx_ML_NUM_MaxVer2Completed {
-            add { CombineHandler(ref jz, value); }
-            remove { RemoveHandlerFrom(ref jz, value); }
+            add { CombineHandler(ref SearchDalx_ML_NUM_MaxVer2CompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref SearchDalx_ML_NUM_MaxVer2CompletedEvent, value); }
         }
         
         public event UpdataArchiveTree_NodeCompletedEventHandler UpdataArchiveTree_NodeCompleted {
-            add { CombineHandler(ref ka, value); }
-            remove { RemoveHandlerFrom(ref ka, value); }
+            add { CombineHandler(ref UpdataArchiveTree_NodeCompletedEvent, value); }
+            remove { RemoveHandlerFrom(ref UpdataArchiveTree_NodeCompletedEvent, value); }
         }
     }
 }

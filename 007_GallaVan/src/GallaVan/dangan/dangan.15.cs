@@ -14,35 +14,35 @@ namespace GallaVan.dangan {
         public event AddDangAnCompletedEventHandler AddDangAnCompleted {
             // += combines delegates into a new invocation list, and a handler added twice is
             // called twice for one completion.
-            add { st += value; }
+            add { AddDangAnCompletedEvent += value; }
             // -= takes off the last matching occurrence of the handler, and removing one that was
             // never added does nothing.
-            remove { st -= value; }
+            remove { AddDangAnCompletedEvent -= value; }
         }
         
         public event AddnodeCompletedEventHandler AddnodeCompleted {
-            add { su += value; }
-            remove { su -= value; }
+            add { AddnodeCompletedEvent += value; }
+            remove { AddnodeCompletedEvent -= value; }
         }
         
         public event AddPreNodeCompletedEventHandler AddPreNodeCompleted {
-            add { sv += value; }
-            remove { sv -= value; }
+            add { AddPreNodeCompletedEvent += value; }
+            remove { AddPreNodeCompletedEvent -= value; }
         }
         
         public event AddPreNodeUndoRedoCompletedEventHandler AddPreNodeUndoRedoCompleted {
-            add { sw += value; }
-            remove { sw -= value; }
+            add { AddPreNodeUndoRedoCompletedEvent += value; }
+            remove { AddPreNodeUndoRedoCompletedEvent -= value; }
         }
         
         public event AddTopNodeCompletedEventHandler AddTopNodeCompleted {
-            add { sx += value; }
-            remove { sx -= value; }
+            add { AddTopNodeCompletedEvent += value; }
+            remove { AddTopNodeCompletedEvent -= value; }
         }
         
         public event EditSernumCompletedEventHandler EditSernumCompleted {
-            add { sy += value; }
-            remove { sy -= value; }
+            add { EditSernumCompletedEvent += value; }
+            remove { EditSernumCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -50,18 +50,18 @@ namespace GallaVan.dangan {
         /// another call's result, even when the names look alike.
         /// </summary>
         public event AddanjuanCompletedEventHandler AddanjuanCompleted {
-            add { ta += value; }
-            remove { ta -= value; }
+            add { AddanjuanCompletedEvent += value; }
+            remove { AddanjuanCompletedEvent -= value; }
         }
         
         public event EditanjuanCompletedEventHandler EditanjuanCompleted {
-            add { tb += value; }
-            remove { tb -= value; }
+            add { EditanjuanCompletedEvent += value; }
+            remove { EditanjuanCompletedEvent -= value; }
         }
         
         public event EditdanganClassCompletedEventHandler EditdanganClassCompleted {
-            add { tc += value; }
-            remove { tc -= value; }
+            add { EditdanganClassCompletedEvent += value; }
+            remove { EditdanganClassCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -69,38 +69,38 @@ namespace GallaVan.dangan {
         /// handler field, so subscribing to one does not subscribe to the other.
         /// </summary>
         public event EditdanganClass1CompletedEventHandler EditdanganClass1Completed {
-            add { td += value; }
-            remove { td -= value; }
+            add { EditdanganClass1CompletedEvent += value; }
+            remove { EditdanganClass1CompletedEvent -= value; }
         }
         
         public event AddjuannmlCompletedEventHandler AddjuannmlCompleted {
-            add { te += value; }
-            remove { te -= value; }
+            add { AddjuannmlCompletedEvent += value; }
+            remove { AddjuannmlCompletedEvent -= value; }
         }
         
         public event Addjuannml1CompletedEventHandler Addjuannml1Completed {
-            add { tf += value; }
-            remove { tf -= value; }
+            add { Addjuannml1CompletedEvent += value; }
+            remove { Addjuannml1CompletedEvent -= value; }
         }
         
         public event InsertjuannmlCompletedEventHandler InsertjuannmlCompleted {
-            add { tg += value; }
-            remove { tg -= value; }
+            add { InsertjuannmlCompletedEvent += value; }
+            remove { InsertjuannmlCompletedEvent -= value; }
         }
         
         public event Insertjuannml1CompletedEventHandler Insertjuannml1Completed {
-            add { ti += value; }
-            remove { ti -= value; }
+            add { Insertjuannml1CompletedEvent += value; }
+            remove { Insertjuannml1CompletedEvent -= value; }
         }
         
         public event SetAjmlSerNumCompletedEventHandler SetAjmlSerNumCompleted {
-            add { tj += value; }
-            remove { tj -= value; }
+            add { SetAjmlSerNumCompletedEvent += value; }
+            remove { SetAjmlSerNumCompletedEvent -= value; }
         }
         
         public event GetGzCompletedEventHandler GetGzCompleted {
-            add { tk += value; }
-            remove { tk -= value; }
+            add { GetGzCompletedEvent += value; }
+            remove { GetGzCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -108,73 +108,73 @@ namespace GallaVan.dangan {
         /// receives only the completions that its own call raises.
         /// </summary>
         public event ssExcSQLCompletedEventHandler ssExcSQLCompleted {
-            add { tl += value; }
-            remove { tl -= value; }
+            add { ssExcSQLCompletedEvent += value; }
+            remove { ssExcSQLCompletedEvent -= value; }
         }
         
         public event ExcSQLCompletedEventHandler ExcSQLCompleted {
-            add { tn += value; }
-            remove { tn -= value; }
+            add { ExcSQLCompletedEvent += value; }
+            remove { ExcSQLCompletedEvent -= value; }
         }
         
         public event SetTagCompletedEventHandler SetTagCompleted {
-            add { to += value; }
-            remove { to -= value; }
+            add { SetTagCompletedEvent += value; }
+            remove { SetTagCompletedEvent -= value; }
         }
         
         public event UpdateDanganTagCompletedEventHandler UpdateDanganTagCompleted {
-            add { tp += value; }
-            remove { tp -= value; }
+            add { UpdateDanganTagCompletedEvent += value; }
+            remove { UpdateDanganTagCompletedEvent -= value; }
         }
         
         public event UpdatetableCompletedEventHandler UpdatetableCompleted {
-            add { tq += value; }
-            remove { tq -= value; }
+            add { UpdatetableCompletedEvent += value; }
+            remove { UpdatetableCompletedEvent -= value; }
         }
         
         public event UpdateDaClassCompletedEventHandler UpdateDaClassCompleted {
-            add { tr += value; }
-            remove { tr -= value; }
+            add { UpdateDaClassCompletedEvent += value; }
+            remove { UpdateDaClassCompletedEvent -= value; }
         }
         
         public event UpdateDaClass1CompletedEventHandler UpdateDaClass1Completed {
-            add { ts += value; }
-            remove { ts -= value; }
+            add { UpdateDaClass1CompletedEvent += value; }
+            remove { UpdateDaClass1CompletedEvent -= value; }
         }
         
         public event UpdatetablemlCompletedEventHandler UpdatetablemlCompleted {
-            add { tt += value; }
-            remove { tt -= value; }
+            add { UpdatetablemlCompletedEvent += value; }
+            remove { UpdatetablemlCompletedEvent -= value; }
         }
         
         public event EditJuannmlCompletedEventHandler EditJuannmlCompleted {
-            add { tu += value; }
-            remove { tu -= value; }
+            add { EditJuannmlCompletedEvent += value; }
+            remove { EditJuannmlCompletedEvent -= value; }
         }
         
         public event EditNodeCompletedEventHandler EditNodeCompleted {
-            add { tv += value; }
-            remove { tv -= value; }
+            add { EditNodeCompletedEvent += value; }
+            remove { EditNodeCompletedEvent -= value; }
         }
         
         public event EditDalxCompletedEventHandler EditDalxCompleted {
-            add { tw += value; }
-            remove { tw -= value; }
+            add { EditDalxCompletedEvent += value; }
+            remove { EditDalxCompletedEvent -= value; }
         }
         
         public event UpdateDnSerNumCompletedEventHandler UpdateDnSerNumCompleted {
-            add { tx += value; }
-            remove { tx -= value; }
+            add { UpdateDnSerNumCompletedEvent += value; }
+            remove { UpdateDnSerNumCompletedEvent -= value; }
         }
         
         public event DelTagCompletedEventHandler DelTagCompleted {
-            add { ty += value; }
-            remove { ty -= value; }
+            add { DelTagCompletedEvent += value; }
+            remove { DelTagCompletedEvent -= value; }
         }
         
         public event AddNodeDalxCompletedEventHandler AddNodeDalxCompleted {
-            add { tz += value; }
-            remove { tz -= value; }
+            add { AddNodeDalxCompletedEvent += value; }
+            remove { AddNodeDalxCompletedEvent -= value; }
         }
     }
 }
