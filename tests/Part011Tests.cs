@@ -50,6 +50,16 @@ namespace ShareDevelop.Tests
                     Ui.Key(view, "OnKeyUp", Keys.F5);
                     Assert.False(root.IsExpanded);
                     Assert.Equal(new[] { "expand 项目", "check True", "click 文档", "edited 文档二", "column 1", "item menu", "collapse all" }, events);
+
+                    // A double-click on column 1's size handle fits it to the rows shown, which have
+                    // no sub-item there (empty text), with the header image's 18 pixels once.
+                    view.Columns[1].Image = new Bitmap(16, 16);
+                    for (int i = 0; i < 10; i++)
+                        view.Nodes.Add(new TreeListNode { Text = "节点" + i });
+                    Rectangle handle = ((Rectangle[])Ui.Field(view, "columnSizeRects"))[1];
+                    Ui.Mouse(view, "OnMouseDown", new Point(handle.Left + handle.Width / 2, handle.Top + handle.Height / 2), MouseButtons.Left, 2);
+                    int header = (int)typeof(ListContentView).GetMethod("GetStringWidth", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { "说明" });
+                    Assert.Equal(System.Math.Max(5 + 18, header) + 10, view.Columns[1].Width);
                 }
             });
         }

@@ -1900,13 +1900,12 @@ namespace RalneTro
         /// </summary>
         private void AutoSetColWidth(TreeListNodeCollection nodes, ref int mwid, ref int twid, int i, int level)
         {
-            // With column i above 0, every node reached must have at least i sub-items, or the
-            // index into SubItems fails.
+            // With column i above 0, a node with fewer than i sub-items counts as empty text.
             for (int node_num = 0; node_num < nodes.Count; node_num++)
             {
                 string drawTxt = "";
                 if (i > 0)
-                    drawTxt = nodes[node_num].SubItems[i - 1].Text;
+                    drawTxt = i - 1 < nodes[node_num].SubItems.Count ? nodes[node_num].SubItems[i - 1].Text : "";
                 else
                     drawTxt = nodes[node_num].Text;
                 // Only the first line of text is measured; a line break at position 0 is not cut
@@ -1928,10 +1927,9 @@ namespace RalneTro
                         twid = twid + 18;
                     }
                 }
-                // The header image adds 18 pixels to the running maximum for each node visited,
-                // not just once.
+                // The header image adds 18 pixels to each node's width, so once to the maximum.
                 if (columns[i].Image != null)
-                    mwid = mwid + 18;
+                    twid = twid + 18;
                 if (twid > mwid)
                     mwid = twid;
                 if (nodes[node_num].Nodes.Count > 0 && nodes[node_num].IsExpanded)
