@@ -31,9 +31,10 @@ namespace ShareDevelop.Tests
             table.Columns.Add("名称", typeof(string));
             table.Columns.Add("负责人", typeof(string));
             table.Columns.Add("成立日期", typeof(DateTime));
-            table.Rows.Add(1, 0, "总部", "张三", new DateTime(2001, 3, 1));
-            table.Rows.Add(2, 1, "研发部", "李四", new DateTime(2003, 5, 8));
-            table.Rows.Add(3, 1, "市场部", "王五", new DateTime(2004, 9, 1));
+            table.Columns.Add("预算", typeof(decimal));
+            table.Rows.Add(1, 0, "总部", "张三", new DateTime(2001, 3, 1), 100m);
+            table.Rows.Add(2, 1, "研发部", "李四", new DateTime(2003, 5, 8), 12.5m);
+            table.Rows.Add(3, 1, "市场部", "王五", new DateTime(2004, 9, 1), 8m);
             Servers.Table(table);
             return name;
         }
@@ -271,6 +272,7 @@ namespace ShareDevelop.Tests
             {
                 string table = Table("t013_property");
                 AddinProperty config = Config(table);
+                config.GetGridProperty(Form, "grid").RelatedTable[0].Columns.Add(new ColumnSetting { ColumnName = "预算", ColumnText = "预算", ColumnVisible = true });
                 Grid grid = ShowGrid(config, table);
                 Select(grid, 2, 1);
                 DataSet record = RalnoVan.PubData.EvraroService.GetDataInfo(table, "id", "2", "id");
@@ -279,11 +281,10 @@ namespace ShareDevelop.Tests
                 PadDescriptor pad = WorkbenchSingleton.Workbench.PadContentCollection.Single(p => p.Class.Contains("ShareDevelopPropertyPad"));
                 Assert.True(WorkbenchSingleton.Workbench.WorkbenchLayout.IsVisible(pad));
                 PropertyGrid properties = (PropertyGrid)pad.PadContent.Control;
-                PropertyDescriptorCollectionAssert(properties, "名称", "负责人");
+                PropertyDescriptorCollectionAssert(properties, "名称", "负责人", "预算");
 
                 GridItem item = Items(properties).Single(i => i.Label == "负责人");
-                string error = null;
-                item.GetType().GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { "周八", error });
+                Edit(item, "周八");
                 Assert.Equal("周八", RalnoVan.PubData.EvraroService.GetDataInfo(table, "id", "2", "id").Tables["SQL"].Rows[0]["负责人"]);
                 Assert.Equal("周八", grid.Cell(2, 2).Text);
                 Assert.Equal(new[] { "修改单元格" }, History());
@@ -291,7 +292,28 @@ namespace ShareDevelop.Tests
                 UndoRedoManage.Undo();
                 Assert.Equal("李四", grid.Cell(2, 2).Text);
                 Assert.Equal("李四", RalnoVan.PubData.EvraroService.GetDataInfo(table, "id", "2", "id").Tables["SQL"].Rows[0]["负责人"]);
+
+                // A decimal column's converter takes a fraction (.NET's grid converts typed text with
+                // it; Mono's leaves text as text).
+                Assert.Equal(3.75m, System.ComponentModel.TypeDescriptor.GetProperties(properties.SelectedObject)["预算"].Converter.ConvertFromString("3.75"));
+
+                // A save the data service refuses (its table is gone for the while) changes neither
+                // the grid nor the history, and the pad shows the old value again.
+                string file = System.IO.Path.Combine(Servers.DataFolder, table + ".xml");
+                System.IO.File.Move(file, file + ".gone");
+                object shown = Items(properties).Single(i => i.Label == "负责人").Value;
+                Edit(Items(properties).Single(i => i.Label == "负责人"), "孙九");
+                System.IO.File.Move(file + ".gone", file);
+                Assert.Equal("李四", grid.Cell(2, 2).Text);
+                Assert.Empty(History());
+                Assert.Equal(shown, Items(properties).Single(i => i.Label == "负责人").Value);
             });
+        }
+
+        /// <summary>Enters the text in the pad's row, as the user's typing does.</summary>
+        static void Edit(GridItem item, string text)
+        {
+            item.GetType().GetMethod("SetValue", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { text, null });
         }
 
         static void PropertyDescriptorCollectionAssert(PropertyGrid grid, params string[] names)

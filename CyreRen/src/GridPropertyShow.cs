@@ -312,7 +312,7 @@ namespace CyreRen
                     }
                     else if (strType.Contains("Int") || strType.Contains("Decimal"))
                     {
-                        cP.Converter = new System.ComponentModel.Int32Converter();
+                        cP.Converter = System.ComponentModel.TypeDescriptor.GetConverter(dc.DataType);
                     }
                     else if (strType.Contains("DateTime"))
                     {
@@ -552,9 +552,12 @@ namespace CyreRen
             }
             catch (Exception ex)
             {
-                // A failed save is only logged; the grid or tree is still updated and the undo
-                // entry still added.
+                // A failed save is logged and the pad shows the old value again; the grid, the tree
+                // and the undo history are left as they were.
                 ProperyGridManage.PubData.WriteException(ex);
+                dcProperty[e.ChangedItem.PropertyDescriptor.Name].Value = e.OldValue;
+                RefreshProperty();
+                return;
             }
             if (grid_ != null)
             {
