@@ -1183,11 +1183,11 @@ namespace TelraTec
         }
 
         /// <summary>
-        /// Passes the type and Guid of the last decoded marker image to the host.
+        /// Passes the type and Guid of the last decoded marker image to the host; with none, nothing.
         /// </summary>
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            if (DownFile != null)
+            if (DownFile != null && SelectBitmap != null)
             {
                 DownFile(SelectBitmap.Type, SelectBitmap.Guid);
             }
